@@ -1,0 +1,985 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Media;
+
+namespace FENDAZO
+{
+    public partial class MainForm : Form
+    {
+        #region //# Eventroutinen für Zuordnung Aktion zu Methode  ----------------
+
+        // Aktivieren bzw. Deaktivieren der Zifferplatzhinweise -------------------
+        private void chkBOptionenZeigen_CheckedChanged(object sender, EventArgs e)
+        {
+            AktiviereALZ(false);
+            HMenuAnsichtOptionen.Checked = chkBOptionenZeigen.Checked;
+            BerechneZiffernListe();
+            PlatzstatistikZeigen();
+            picBSudoku.Invalidate();
+            AktiviereALZ(true);
+		}
+        // neue Muster zulassen oder verhindern -----------------------------------
+        private void chkBMusterZeigen_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!okInterrupt) return;
+            okInterrupt = false;
+
+            if (rdBAnzeigeMuster.Checked) chkBMusterZeigen.Checked = true;
+            HMenuAnsichtMuster.Checked = chkBMusterZeigen.Checked;
+            if (chkBMusterZeigen.Checked)
+            {
+                btnMusterAuslisten.Enabled = true;
+                btnMusterEinlisten.Enabled = true;
+                btnMusterVor.Enabled = true;
+                btnMusterZurueck.Enabled = true;
+            }
+            else
+            {
+                btnMusterAuslisten.Enabled = false;
+                btnMusterEinlisten.Enabled = false;
+                btnMusterVor.Enabled = false;
+                btnMusterZurueck.Enabled = false;
+            }
+            picBSudoku.Invalidate();
+            okInterrupt = true;
+        }
+        // nächstes Muster auf das Bild legen -------------------------------------
+        private void btnMusterVor_Click(object sender, EventArgs e)
+        {
+            // erst => Musternummer zählen
+            MusterNummer++;
+            if (MusterNummer >= Musterliste.Count)
+                MusterNummer = 0;
+
+            MusterAusListeUebernehmen(MusterNummer);
+            picBSudoku.Invalidate();
+            lblMusterZahl.Text = (MusterNummer + 1).ToString();
+            if (rdBAnzeigeMuster.Checked) AnzeigegradEinstellen(5);
+            if (rdBAnzeigeMuster.Checked) ErstellenAutoBild();
+        }
+        // vorhergehendes Muster auf das Bild legen  ------------------------------
+        private void btnMusterZurueck_Click(object sender, EventArgs e)
+        {
+            // erst => Musternummer zählen
+            MusterNummer--;
+            if (MusterNummer < 0)
+                MusterNummer = Musterliste.Count - 1;
+
+            MusterAusListeUebernehmen(MusterNummer);
+
+            picBSudoku.Invalidate();
+            lblMusterZahl.Text = (MusterNummer + 1).ToString();
+            if (rdBAnzeigeMuster.Checked) AnzeigegradEinstellen(5);
+            if (rdBAnzeigeMuster.Checked) ErstellenAutoBild();
+        }
+        // neues Muster einlisten -------------------------------------------------
+        private void btnMusterEinlisten_Click(object sender, EventArgs e)
+        {
+            MusterEinlisten();
+        }
+        // Ein vorhandenes Muster einlisten  --------------------------------------
+        private void MusterEinlisten()
+        {
+            if (MusterVorhanden())
+            {
+                string MLzuString = MusterStringBilden();
+                if (Musterliste.Contains(MLzuString))
+                {
+                    // Nummer des Musters
+                    MusterNummer = Musterliste.IndexOf(MLzuString);
+                }
+                else
+                {
+                    Musterliste.Add(MLzuString);
+                    MusterNummer = Musterliste.Count - 1;
+                }
+                lblMusterZahl.Text = (MusterNummer + 1).ToString();
+            }
+        }
+        // Das Muster aus der Musterliste entfernen  ------------------------------
+        private void btnMusterAuslisten_Click(object sender, EventArgs e)
+        {
+            string MLzuString = MusterStringBilden();
+            int MLNr = Musterliste.IndexOf(MLzuString);
+            if (MLNr > 0)
+            {
+                DialogResult dr = MessageBox.Show("Wollen Sie wirklich das" +
+                    "\r\nMuster aus der Liste" + "\r\nentfernen?",
+                    "Muster aus Liste entfernen", MessageBoxButtons.YesNo,
+                    MessageBoxIcon.Question);
+                if (dr == DialogResult.Yes)
+                {
+                    Musterliste.RemoveAt(MLNr);
+                    if (MusterNummer >= Musterliste.Count)
+                        MusterNummer = Musterliste.Count - 1;
+                    MusterAusListeUebernehmen(MusterNummer);
+                    picBSudoku.Invalidate();
+                    lblMusterZahl.Text = (MusterNummer + 1).ToString();
+                    if (rdBAnzeigeMuster.Checked) AnzeigegradEinstellen(5);
+                }
+            }
+            else
+            {
+                MessageBox.Show("Dieses Muster kann" +
+                    "\r\nnicht aus der Liste" + "\r\nentfernt werden!", 
+                    "Muster aus Liste entfernen", MessageBoxButtons.OK, 
+                    MessageBoxIcon.Exclamation);
+            }
+        }
+        
+        // Sudokumuster aus der Liste in das SDK-Feld übertragen  -----------------
+        private void MusterAusListeUebernehmen(int MLNr)
+        {
+            // nichts zu übernehmen
+            if (MLNr >= Musterliste.Count) return;
+            if (Musterliste[MLNr].Length < 81) return;
+
+            // Musterling Übernehmen
+            int MusterIndex = 0;
+            for (int i = 0; i < 9; i++)
+                for (int j = 0; j < 9; j++)
+                {
+                    MusterIndex = 9 * j + i;
+                    Ziffernfeld[i, j, 7] = Musterliste[MLNr][MusterIndex] == '0' ? 0 : 1;
+                }
+        }
+        
+        // Bilden des Musterstrings aus der SDK-Matrix  ---------------------------
+        private string MusterStringBilden()
+        {
+            string MuStr = "";
+            for (int j = 0; j < 9; j++)
+                for (int i = 0; i < 9; i++)
+                    MuStr += (Ziffernfeld[i, j, 7] == 0) ? "0" : "1";
+
+            return MuStr;
+        }
+        
+        // Löschung der Muster in der Anwenderfeldern des SDK  --------------------
+        private void MusterLoeschen()
+        {
+            for (int i = 0; i < 9; i++)
+                for (int j = 0; j < 9; j++)
+                {
+                    Ziffernfeld[i, j, 0] = 0;
+                    Ziffernfeld[i, j, 1] = 0;
+                    Ziffernfeld[i, j, 7] = 0;
+                }
+
+            BerechneZiffernListe();
+            PlatzstatistikZeigen();
+            picBSudoku.Invalidate();
+        }
+        
+        // Frage ob ein Muster im Anwenderfeldern des SDK vorhanden ist  ----------
+        private bool MusterVorhanden()
+        {
+            bool okMV = false;
+            for (int i = 0; i < 9; i++)
+            {
+                for (int j = 0; j < 9; j++)
+                {
+                    if (Ziffernfeld[i, j, 7] > 0)
+                    {
+                        okMV = true;
+                        break;
+                    }
+                }
+                if (okMV) break;
+            }
+            return okMV;
+        }
+        
+        // Alle Optionen bei der Lösung anzeigen  ---------------------------------
+        private void chkBLoesungsOptionenZahlZeigen_CheckedChanged(object sender, EventArgs e)
+        {
+            HMenuAnsichtOptionenzahl.Checked = chkBLoesungsOptionenZahl.Checked;
+            if (chkBLoesungsOptionenZahl.Checked)
+            {
+                KopiereZiffernfeld(1, 8);
+                KopiereZiffernfeld(2, 1);
+            }
+            else
+            {
+                KopiereZiffernfeld(8, 1);
+            }
+            picBSudoku.Invalidate();
+        }
+        // Alle Arten der restl. Lösungsauswhlmöglichkeiten de-/aktivieren  -------
+        private void AktiviereALZ(bool okALZ)
+        {
+            chkBLoesungsOptionenZahl.Checked = false;
+            chkBLoesungsOptionenZahl.Enabled = okALZ;
+        }
+        // Ermitteln des Lösungsortes bei Klick in das Sudoku-Bild  ---------------
+        private bool MouseMoveDown(Point PMaus, ref int MMDSp, ref int MMDZe, ref int MMDZiffer)
+        {
+            // MMD steht für Maus-Move-Down
+            // Breite des Mausbewegungsbereichs
+            int DSudoku = picBSudoku.Width;
+            // Rechte und linke Umrandung
+            int LRRand = ZFD;
+            // Breite des Grenzstricheninkrementalabstands
+            int GStrichr = 5;
+            // Breite der Zelle in der Tastenwürfelzelle 3x3
+            int ZBr = (DSudoku - 1 - 2 * (LRRand + GStrichr)) / 9;
+            // Grenzen der Teilung der Würfelgruppe
+            int Wo = SdkFeld[4];
+            int Wu = SdkFeld[5];
+            int WbW1 = SdkFeld[6];
+            int WaW1 = SdkFeld[7];
+            int Wbg2 = SdkFeld[8];
+            int Wag2 = SdkFeld[9];
+            // Ausserhalb der Sudoku-Zeichnung -> false
+            bool okMMD = true;
+            if ((PMaus.X < Wo) ||
+                (PMaus.X > Wu && PMaus.X < WbW1) ||
+                (PMaus.X > WaW1 && PMaus.X < Wbg2) ||
+                (PMaus.X > Wag2))
+                okMMD = false;
+            if ((PMaus.Y < Wo) ||
+                (PMaus.Y > Wu && PMaus.Y < WbW1) ||
+                (PMaus.Y > WaW1 && PMaus.Y < Wbg2) ||
+                (PMaus.Y > Wag2))
+                okMMD = false;
+            // Hinweise löschen und Abbruch
+            if (!okMMD)
+            {
+                lblMeldung1.Text = "";
+                lblMeldung2.Text = "";
+                return okMMD;
+            }
+
+            // Bildung der Spalten
+            int ViSp = PMaus.X - LRRand;
+            if (PMaus.X >= WbW1) ViSp -= GStrichr;
+            if (PMaus.X >= Wbg2) ViSp -= GStrichr;
+            if (PMaus.X >= Wag2) ViSp = Wag2;
+            // Bestimmung der Spalte aus der Spaltenvirtualnummer
+            int Spalte = ViSp / ZBr;
+            // Bestimmung der Platznummer der virtuellen Felder des 3x3-er Feldes
+            int PlatzZiffernSpalte = (ViSp % ZBr) * 3 / ZBr;
+
+            // Bildung der Zeile
+            int ViZe = PMaus.Y - LRRand;
+            if (PMaus.Y >= WbW1) ViZe -= GStrichr;
+            if (PMaus.Y >= Wbg2) ViZe -= GStrichr;
+            if (PMaus.Y >= Wag2) ViZe = Wag2;
+            // Bestimmung der Zeile aus der Zeilenvirtualnummer
+            int Zeile = ViZe / ZBr;
+            // Bestimmung der Platznummer der virtuellen Felder des 3x3-er Feldes
+            int PlatzZiffernZeile = (ViZe % ZBr) * 3 / ZBr;
+
+            // Eine der 9 Plätze als Summe der Virtualfelder des 3x3-er Feldes
+            int VirtualPlatz = PlatzZiffernSpalte + 3 * PlatzZiffernZeile + 1;
+
+            MMDSp = Spalte;
+            MMDZe = Zeile;
+            MMDZiffer = VirtualPlatz;
+			
+            return okMMD;
+        }
+        // Mausbutton drücken für Lösung durch Anwender  --------------------------
+        private void picBSudoku_MouseDown(object sender, MouseEventArgs e)
+        {
+            ////# Lösung des Sudoku-Rätsel  -------------------------------------
+            
+            #region  ## ENTRY CRITERIA Eingabebereich für Lösen  -------------
+            // Lösungsstart muß gegeben sein -----------------------------------
+            if (!okLoesenStartAnwender && !okEingabeAnwender && !rdBAnzeigeMuster.Checked)
+                return;
+            // der Pausenzustand muß inaktiv sein ------------------------------
+            if (okLoesenPause)
+                return;
+            // der Rekursionszustand muß inaktiv sein ------------------------------
+            if (okVerlaufZeigen)
+                return;
+            #endregion
+            
+            #region ## Ableitung der Programmzweige --------------------------
+            // die 4 Programmzweige im Unterprogramm
+            bool okAUmussein = false; // Lösungszweig im Anwendermodus ??
+            bool okEWmussein = false; // Eingabebereich zum Wählen des Platzes ??
+            // (zugleich im BSP-Zifferfeldmodus)
+            bool okMYmussein = false; // Eingabezifferbereich auf die Karte zum
+            // Musteraufbau.
+            bool okMSmussein = false; // Musterbereich auf die Karte zum 
+            // Musteraufbau.
+            // Hier nun die Aktivierung der Programmzweige  ------------------
+            if (chkBLoesungsOptionenZahl.Checked)
+            {
+                okMSmussein = rdBAnzeigeMuster.Checked;
+            }
+            else
+            {
+                // eindeutige Bestimmung des Zweiges i.A.
+                okAUmussein = okLoesenStartAnwender && (!okEingabeAnwender);
+                // eindeutige Bestimmung des Zweiges Eingabezifferbereich
+                okEWmussein = (!okLoesenStartAnwender) && okEingabeAnwender;
+                // eindeutige Bestimmung des Zweiges i.A.
+                okMYmussein = (!okLoesenStartAnwender) && (!okEingabeAnwender) && 
+                    rdBAnzeigeMuster.Checked;
+            }
+            #endregion
+            #region ## Auswertung der ZENTRALEN Funktion MouseMoveDown ->
+            // MouseMoveDown() liefert die Position der Mausspitze im SUDOKU-Bild ->
+            // true wenn Mausposition im SUDOKU-Bild liegt
+            int msSp = 0, msZe = 0;
+            int k = 0;
+            Point ptpos = new Point(e.X, e.Y);
+            int msZifferMD = 0;
+            bool okMMD = MouseMoveDown(ptpos, ref msSp, ref msZe, ref msZifferMD);
+            if (msSp < 0 || msSp > 8 || msZe < 0 || msZe > 8)
+                return;
+            k = 9 * msZe + msSp;
+            #endregion
+
+            ////# 1. Zweig: Lösung durch den Anwender beginnt  ------------------
+            //                         im Anwendermodus:
+            
+            #region Rekursionshafter Lösungsvorgang  ------------------------------
+            ////## Behandlung der Entscheidung im ANWENDERMODUS  -----
+            if (okAUmussein)
+            {
+                // L-Anwendermodus -> Nur Zifferplatz für Sudoku ändern  ---
+                //       Ziffernfeld[·,·,i]: inhaltlich
+                //       [·,·,0] Gülitge Ziffern
+                //       [·,·,1] Vorgegebene+Anwenderziffern
+                //       [·,·,2] Lösungsstatus Ziffer[·,·,1] Ungültig(-1), Undef(0), Gültig(+1)
+                // 0 = Lösungsgültigkeit          enum LZ
+                // 1 = Ungültige Anwenderlösung   enum LZ
+                // 2 = Lösung
+                // 3 = Nebenlösungen
+                // 4 = Vorgelegte Lösungsalternative (temporär)
+                // 5 = Vorgegeben
+                // 6 = Rätselvorgabe enum RZ
+                // 7 = Mustervorgabe enum MN
+                if (Ziffernfeld[msSp, msZe, 1] == 0)
+                {
+                    #region Vorklärung der Extremfälle bei Klick im Feld mit Ziffer null
+                    if (e.Button == MouseButtons.Right)
+                    {
+                        // Rücknahme der Anwenderziffer
+                        Ziffernfeld[msSp, msZe, 4] = 0;
+                        LoesungsListe.Add(new int[2] { k, 0 });
+                        RekZeiger[1]++;
+                        LoesungsKlicks[3]++;
+                    }
+                    else
+                    {
+                        if (Ziffernfeld[msSp, msZe, 4] == 0)
+                        {
+                            Ziffernfeld[msSp, msZe, 4] = msZifferMD;
+                            LoesungsListe.Add(new int[2] { k, msZifferMD });
+                            RekZeiger[0] += 1;
+                        }
+                        else
+                        {
+                            // zuerst die vorherige Ziffer zurücknehmen
+                            Ziffernfeld[msSp, msZe, 4] = 0;
+                            LoesungsListe.Add(new int[2] { k, 0 });
+                            RekZeiger[1]++;
+                            Ziffernfeld[msSp, msZe, 4] = msZifferMD;
+                            LoesungsListe.Add(new int[2] { k, msZifferMD });
+                            RekZeiger[0] += 1;
+                        }
+                        
+                        if (Ziffernfeld[msSp, msZe, 4] == Ziffernfeld[msSp, msZe, 3])
+                            LoesungsKlicks[1]++;
+                        else
+                            LoesungsKlicks[2]++;
+                    }
+                    #endregion
+                    #region Hauptbehandlung + Lösungsauswertung nach jedem Zug
+                    BerechnungsfeldAktualisieren(1);
+                    BerechneZiffernListe();
+                    PlatzstatistikZeigen();
+                    picBSudoku.Invalidate();
+                    RateplaetzeZaehlen();
+                    lblMeldung2.Text = Rateplaetze[1].ToString() + " Rateplätze";
+                    // Nach jedem Schritt wird überprüft ob Lösung vollständig und richtig
+				    // alle Plätze sind belegt falls Rateplätze gleich 0
+                    if (Rateplaetze[1] == 0)
+				    {
+				        if (Rateplaetze[0] == Rateplaetze[2])
+				        {
+				    	    // alle Plätze sind korrekt belegt falls Rateplätze[0]=Rateplätze[2]
+                            if (HMenuHilfeTon.Checked && SPTada != null) SPTada.Play();
+                            lblMeldung1.Text = "Glückwunsch !!!";
+				            
+				            LoesenStartClick();
+				            // Sammelstatistik der Eingaben
+				            TimeSpan ts = StoppUhr.Elapsed;
+				            string LoesungsdauerStr = ts.ToString().Substring(0, 10);
+                            MessageBox.Show("Herzlichen Glückwunsch !\r\n\r\n" + LoesungsKlicks[0].ToString() + " Rateplätze\r\n" +
+				            	LoesungsKlicks[1].ToString() + " mal richtige Wahl\r\n" + LoesungsKlicks[2].ToString() + 
+				            	" mal falsche Wahl\r\n" + LoesungsKlicks[3].ToString() +
+				            	" mal Rücknahme\r\nZeit:\r\n     " + LoesungsdauerStr, "Lösungsstatistik");
+				        }
+				        else
+				        {
+				    	    // Lösung fehlerhaft da Rateplätze[0] != Rateplätze[2]: entweder alle Felder
+				    	    // oder nur die Felder mit Fehlern rücksetzen, Lösungsstatus bleibt erhalten
+                            lblMeldung1.Text = "Lösung fehlerhaft!!!";
+				    	    DialogResult drJaNein = 
+				    		    MessageBox.Show("Schlechte Nachricht:\r\n\r\nLösung insgesamt fehlerhaft:\r\n\r\n" + Rateplaetze[3].ToString() 
+				    		                    + " Fehler !!!\r\n\r\nSie können jetzt alle Eingaben\r\noder nur die Fehleingaben löschen." 
+				    		                    + "\r\nDer Lösungsstatus bleibt zunächst\r\nerhalten. Sie können ihn nach dieser\r\nMeldung mit der Stoptaste beenden." 
+				    		                    + "\r\n\r\nWollen Sie nur die Fehleingaben löschen?\r\n\r\n", "Lösung fehlerhaft!", MessageBoxButtons.YesNo);
+				    	    if (drJaNein == DialogResult.Yes)
+				    		    EingabefehlerLöschen(0);
+				    	    else
+				    		    EingabefehlerLöschen(1);
+				    	    BerechnungsfeldAktualisieren(1);
+                            BerechneZiffernListe();
+                            PlatzstatistikZeigen();
+                            RateplaetzeZaehlen();
+                            picBSudoku.Invalidate();
+                            lblMeldung1.Text = "";
+                            lblMeldung2.Text = Rateplaetze[1].ToString() + " Rateplätze";
+				        }
+                    }
+                    #endregion
+                }
+                else if (e.Button == MouseButtons.Right)
+                {
+                    Ziffernfeld[msSp, msZe, 4] = 0;
+                    BerechnungsfeldAktualisieren(1);
+                    BerechneZiffernListe();
+                    PlatzstatistikZeigen();
+                    picBSudoku.Invalidate();
+                    RateplaetzeZaehlen();
+                    lblMeldung2.Text = Rateplaetze[1].ToString() + " Rateplätze";
+                }
+            }
+            #endregion
+            
+            #region Rekursionsproblematik im Eingabebereich für Ziffern  --------
+            ////## Behandlung der Entscheidung im Eingabezifferbereich  ----
+            if (okEWmussein)
+            {
+                okMMD = false;
+                Eingabeplatz = msZe * 9 + msSp;
+                // die sich nun ergebenden alternativen Ziffern liefert di Liste List<int>
+                if (e.Button == MouseButtons.Right) msZifferMD = 0;
+                List<int> EZListe = Ziffernliste[msSp, msZe];
+                okMMD = EZListe.Contains(msZifferMD);
+                if (ZifferEingabetest(msZifferMD, okMMD, msSp, msZe)) Eingabeplatz++;
+				
+				EZListe = Ziffernliste[msSp, msZe];
+				picBSudoku.Invalidate();
+                RateplaetzeZaehlen();
+                lblMeldung2.Text = Rateplaetze[1].ToString() + " Rateplätze";
+                if (Rateplaetze[1] == 0) okEingabeAnwender = false;
+            }
+            #endregion
+
+            #region Musterberuhigung der Maustaste als Werte 7 + 8  -------------
+            ////## 3. Zweig: Kartenbereich auf dem die Ziffern aufgegeben werden  -----
+            ////       Ziffernfeld[·,·,i]: inhaltlich
+            ////       [·,·,0] Gülitge Ziffern, [·,·,1] Vorgegebene+Anwenderziffern,
+            ////       [·,·,2] Lösungsstatus Ziffer[·,·,1] Ungültig(-1), Undef(0), Gültig(+1)
+            ////       [·,·,3] Lösungsziffer, [·,·,4] Lösungsvoroption durch Anwender
+            ////       [·,·,5] Vorgegeben Musterfeld, [·,·,6] Rätselvorgabe enum RZ
+            ////       [·,·,7] Mustervorgabe enum MN
+            if (okMYmussein)
+            {
+                if (e.Button == MouseButtons.Left) Ziffernfeld[msSp, msZe, 7] = Ziffernfeld[msSp, msZe, 3];
+                if (e.Button == MouseButtons.Right) Ziffernfeld[msSp, msZe, 7] = 0;
+                Ziffernfeld[msSp, msZe, 1] = Ziffernfeld[msSp, msZe, 7];
+                Ziffernfeld[msSp, msZe, 0] = Ziffernfeld[msSp, msZe, 1];
+                BerechneZiffernListe();
+                PlatzstatistikZeigen();
+                picBSudoku.Invalidate();
+                RateplaetzeZaehlen();
+                lblMeldung2.Text = Rateplaetze[1].ToString() + " Rateplätze";
+            }
+            #endregion
+            
+            #region die Musterberuhigung der Maustaste im zweiten Rekbereich als weitere Werte 7 + 8 + 9
+            if (okMSmussein)
+            {
+                if (e.Button == MouseButtons.Left) Ziffernfeld[msSp, msZe, 7] = Ziffernfeld[msSp, msZe, 3];
+                if (e.Button == MouseButtons.Right) Ziffernfeld[msSp, msZe, 7] = 0;
+                Ziffernfeld[msSp, msZe, 8] = Ziffernfeld[msSp, msZe, 7];
+                Ziffernfeld[msSp, msZe, 0] = Ziffernfeld[msSp, msZe, 8];
+                BerechneZiffernListe();
+                PlatzstatistikZeigen();
+                picBSudoku.Invalidate();
+                RateplaetzeZaehlen();
+                lblMeldung2.Text = Rateplaetze[1].ToString() + " Rateplätze";
+            }
+            #endregion
+        }
+        // Prüfung des angebotenen Ziffern -> korrektheit im Lösungseingabeplatz  ---
+        private bool ZifferEingabetest(int SDZ, bool okMT, int Sp, int Ze)
+        {
+            bool okEZA = false;
+            #region Test auf Gültigkeit der Eingabe im vorgesehenen Platz  -------------
+            // okMT = true bedeutet, dass eine Ziffer gewählt wurde
+            if (okMT || SDZ == 0)
+            {
+                okEZA = true;
+                Ziffernfeld[Sp, Ze, 0] = SDZ;
+                Ziffernfeld[Sp, Ze, 1] = SDZ;
+                Ziffernfeld[Sp, Ze, 2] = 9;
+                Ziffernfeld[Sp, Ze, 3] = SDZ;
+                Ziffernfeld[Sp, Ze, 5] = SDZ;
+                Ziffernfeld[Sp, Ze, 6] = SDZ;
+                Neustart(1);
+                KopiereZiffernfeld(1, 0);
+                BerechneZiffernListe();
+                // Test
+                if (RekZeiger[0] == RekZeiger[1])
+                {
+                    okEZA = false;
+                    Ziffernfeld[Sp, Ze, 0] = 0;
+                    Ziffernfeld[Sp, Ze, 1] = 0;
+                    Ziffernfeld[Sp, Ze, 2] = 9;
+                    Ziffernfeld[Sp, Ze, 3] = 0;
+                    Ziffernfeld[Sp, Ze, 5] = 0;
+                    Ziffernfeld[Sp, Ze, 6] = 0;
+                    Neustart(1);
+                    KopiereZiffernfeld(1, 0);
+                    BerechneZiffernListe();
+                    lblMeldung1.Text = "Bitte andere Ziffer!";
+                    if (HMenuHilfeTon.Checked) Console.Beep(100, 50);
+                }
+            }
+            return okEZA;
+            #endregion
+        }
+        // Mausbewegung in das Sudoku-Bild zum Anzeigen der einzelnen Platzziffern  ---
+        private void picBSudoku_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (!okLoesenStartAnwender && !okEingabeAnwender)
+                return;
+            if (okLoesenPause)
+                return;
+            if (okVerlaufZeigen)
+                return;
+            Point ptpos = new Point(e.X, e.Y);
+            if (m_ptPrevMousePos == ptpos)
+                return;
+            m_ptPrevMousePos = ptpos;
+
+            int MMSp = 0, MMZe = 0, MMZiff = 0;
+            bool okMM1 = MouseMoveDown(ptpos, ref MMSp, ref MMZe, ref MMZiff);
+            okMM1 = okMM1 && ((MMSp >= 0 && MMSp <= 8) && (MMZe >= 0) && MMZe <= 8);
+            // den rechten unteren Hinweis fortsetzen
+            lblMeldung1.Text = "Ziffer  =  " + MMZiff.ToString();
+            if (okMM1 && MMZiff > 0)
+            {
+                // Setze den ToolTip für den Ort des Mauszeigers MPos ->
+                toolTipMainForm.SetToolTip(picBSudoku, MMZiff.ToString());
+                return;
+            }
+            // Leeren Inhalt für den ToolTip setzen.
+            toolTipMainForm.SetToolTip(picBSudoku, "");
+            // die wichtigen Texte ausschalten
+            lblMeldung1.Text = "";
+        }
+
+        // Aufrufen des Formulars zum Erstellen des Lösungsverlaufs  --------------
+        private void btnRekursionenZeigen_Click(object sender, EventArgs e)
+        {
+            RekursionenZeigen();
+        }
+        
+        // Workflow wenn Menüpunkt zur Aufsetzung Rekursion gewählt wird  --------
+        private void RekursionenZeigen()
+        {
+            if (RekursionsListe.Count == 0) return;
+            VerlaufsListe = RekursionsListe;
+            if (!okVerlaufZeigen) KopiereZiffernfeld(1, 8);
+            if (okRekursionenVerlauf)
+            {
+                // Hier wird der Rekursionsablauf gelöscht
+                KopiereZiffernfeld(8, 1);
+                KopiereZiffernfeld(8, 0);
+            }
+
+            okRekursionenVerlauf = true;
+            // L-ZeigeRekursion -> hier muß die Rekursionsstrecke analysiert werden
+            okRekursionenVerlauf = VerlaufZeigen(true,true);
+            okVerlaufZeigen = okRekursionenVerlauf;
+            // Menüpunkt anpassen
+            HMenuVerlaufsListeZeigenRekursion.Checked = okRekursionenVerlauf;
+        }
+        
+        // Aufrufen des Formulars zum Erstellen des Lösungsverlaufs  --------------
+        private void btnLoesenLoesungsVerlauf_Click(object sender, EventArgs e)
+        {
+            RaterLoesungsVerlauf();
+        }
+        
+        // Workflow wenn Rekursionsproblem gelöst ist und dann Lösungsweg gewählt wird
+        private void RaterLoesungsVerlauf()
+        {
+            // aus der LoesungsListe wird nun der Lösungsverlauf erstellt
+            if (LoesungsListe.Count == 0) return;
+            VerlaufsListe = LoesungsListe;
+            if (!okVerlaufZeigen) KopiereZiffernfeld(1, 8);
+            if (okLoesungsVerlauf)
+            {
+                // Hier wird der Lösungsverlauf gelöscht
+                KopiereZiffernfeld(8, 1);
+                KopiereZiffernfeld(8, 0);
+            }
+
+            okLoesungsVerlauf = true;
+            BerechneZiffernListe();
+            PlatzstatistikZeigen();
+            picBSudoku.Invalidate();
+            // L-ZeigeRekursion -> hier muß der Lösungsweg analysiert werden
+            okLoesungsVerlauf = VerlaufZeigen(true,true);
+            okVerlaufZeigen = okLoesungsVerlauf;
+            // Rekursionszähler auf den Statusbalken abspeichern
+            lblVersuche.Text = RekZeiger[0].ToString() + " / " + RekZeiger[1].ToString();
+            // Menüpunkt anpassen
+            HMenuVerlaufsListeZeigenRaterloesung.Checked = okLoesungsVerlauf;
+        }
+        
+        // Minimalverlauf -> okRekursionenVerlauf = true und okMin = true ->
+        // Es wird der Rekursionsstrang -> VerlaufsListeMinimal visualisiert
+        // Minimalverlauf -> okLoesungsVerlauf = true und okMin = true ->
+        // Es wird der Lösungsstrang -> VerlaufsListeMinimal visualisiert
+        // true min. Listenlänge, false max. Listenlänge
+        public void MinimalVerlaufZeigen(bool okMin)
+        {
+            if (okMin)
+            {
+                // Strangliste vorbereiten (enthält abgekürzte Straeng zu zeigen)
+                if (okRekursionenVerlauf) VerlaufsListe = RekursionsListe;
+                if (okLoesungsVerlauf) VerlaufsListe = LoesungsListe;
+                StranglisteErstellen();
+
+                // Liste enthält den verkürzten Strang
+                VerlaufsListe = VerlaufsListeMinimal;
+                StranglisteErstellen();
+            }
+            else
+            {
+                // Liste enthält den Strang in max. Listenlänge
+                if (okRekursionenVerlauf) VerlaufsListe = RekursionsListe;
+                if (okLoesungsVerlauf) VerlaufsListe = LoesungsListe;
+                StranglisteErstellen();
+            }
+            KopiereZiffernfeld(8, 1);
+            KopiereZiffernfeld(8, 0);
+
+        }
+        
+        
+        // Überprüfen der Verlaufsliste nach komprimierten Strang ->
+        // Erstellen der Strangliste
+        // Abschnitte werden hier im Listenfeld Strangliste aus List<int[]>
+        // gebildet.
+        // Besonderheit der Abschnitt ist entweder mit negativen oder
+        // positiven Elementen besetzt
+        // Z = 1 -> Folge von Elementen mit Ziffer > 0 aus VerlaufsListe
+        // Z = -1 -> Folge von Elementen mit Ziffer 0 aus VerlaufsListe
+        private void StranglisteErstellen()
+        {
+            // okwp ermittelt ob in VerlaufsListeMinimal geschrieben werden soll (positiv) oder nicht
+            bool okWp = (VerlaufsListe != VerlaufsListeMinimal);
+            // Gesamtlänge des Rekursionsverlaufs
+            int VLmax = VerlaufsListe.Count;
+            // Wert des Verlaufsfeldes der VerlaufsListe am Platz i
+            int VLwert = 0;
+            // Test ob vorangehender Z-Typ gleich der zu untersuchende Platz
+            bool okZgleichK = true;
+            // Z-Typ ist im Arrayfeld zur Listenverwaltung
+            int[] Zp = new int[2] { 1, 0 };
+            if (VerlaufsListe.Count == 0) return;
+            // Das Listenfeld auf 0 setzen
+            Strangliste.Clear();
+            // erst einmalig eine VerlaufsListeMinimal anlegen (soll nur aus Positivblöcken bestehen
+            if (okWp) VerlaufsListeMinimal = new List<int[]>();
+            // Wertung wird nun markiert
+            for (int i = 0; i < VLmax; i++)
+            {
+                VLwert = VerlaufsListe[i][1];
+                if (VLwert > 0)
+                {
+                    // Es befindet sich ein Element mit Wert > 0 im Rekursionsverlauf
+                    // Test auf andersartigen Strangabschnitt
+                    if (!okZgleichK)
+                    {
+                        // Übergang 0 -> 1
+                        okZgleichK = true;
+                        Strangliste.Add(Zp);
+                        
+                        // Neues Anfangselement eines Typ2-Arrays
+                        Zp = new int[2] { 1, 0 };
+                    }
+                    Zp[1]++;
+                    // Es wird das eigentliche Originalelement zugefügt in
+                    // VerlaufsListeMinimal
+                    if (okWp) VerlaufsListeMinimal.Add(new int[2] { VerlaufsListe[i][0], VerlaufsListe[i][1] });
+                }
+
+                // Stranggruppengliederung auf Gruppe 0
+                if (VLwert == 0)
+                {
+                    // Es befindet sich ein Element mit Wert 0 im Rekursionsverlauf
+                    // Test auf andersartigen Strangabschnitt
+                    if (okZgleichK)
+                    {
+                        // Übergang 1 -> 0
+                        okZgleichK = false;
+                        Strangliste.Add(Zp);
+                        // Neues Anfangselement eines Typ2-Arrays
+                        Zp = new int[2] { -1, 0 };
+                    }
+                    Zp[1]++;
+                    // Es wird das letzte Element aus VerlaufsListeMinimal entfernt
+                    if (okWp && VerlaufsListeMinimal.Count > 0)
+                        VerlaufsListeMinimal.RemoveAt(VerlaufsListeMinimal.Count - 1);
+                }
+            }
+            // Das positive oder negative Ende des Rekursionsverlaufs muß auch zugefügt
+            // werden.
+            Strangliste.Add(Zp);
+        }
+        
+        // Haltemöglichkeit zum Überprüfen des Rekursionsverlaufs   ---------------
+        public void VerlaufZeigenStop()
+        {
+            if (okRekursionenVerlauf) okRekursionenVerlauf = VerlaufZeigen(false,true);
+            if (okLoesungsVerlauf) okLoesungsVerlauf = VerlaufZeigen(false,true);
+            okVerlaufZeigen = false;
+            HMenuVerlaufsListeZeigenRekursion.Checked = okVerlaufZeigen;
+            HMenuVerlaufsListeZeigenRaterloesung.Checked = okVerlaufZeigen;
+            lblMeldung1.Text = "";
+            StatistikDlg.Hide();
+        }
+        
+        // Anzeige der Rekursion oder der Lösungsrekursion nach einem Durchlauf  --
+        public void VerlaufErneutZeigen()
+        {
+            KopiereZiffernfeld(8, 1);
+            KopiereZiffernfeld(8, 0);
+            VerlaufZeigen(true,false);
+        }
+        
+        // Aufruf zum Anzeigen bzw. Beenden des Rekursions- oder Lösungsverlaufs  --
+        public bool VerlaufZeigen(bool okVerlauf, bool okErstmals)
+        {
+            bool okLV = okVerlauf;
+            var StXy = "Rekursionsverlauf zeigen";
+            var StYz = "Rekurs: ";
+            int Zl = 0;
+            // im ersten Schritt wird die Strangliste erstellt und die Statistik gezeigt
+            if (okErstmals)
+            {
+                StranglisteErstellen();
+                if (okRekursionenVerlauf) HMenuVerlaufsListeZeigenRekursion.Checked = okLV;
+                if (okLoesungsVerlauf)
+                {
+                    Zl = 1;
+                    StXy = "Lösungsverlauf zeigen";
+                    StYz = "Verlauf: ";
+                }
+                /// Routine zur Statistik des Verlaufs und Anzeige der Statistik
+                StatistikDlg.InitStatistikBild(Zl, Strangliste.Count);
+                StatistikDlg.Show();
+            }
+
+            if (okLV)
+            {
+                // RekZeiger[3] als Schrittzähler für die Rekursionsanzeige
+                // RekZeiger[4] als Schrittzähler für die nächste Rekursionsanzeige
+                // RekZeiger[5] als Schrittzähler für die übernächste Rekursionsanzeige
+                RekZeiger[2] = VerlaufsListe.Count;
+                if (RekZeiger[2] == 0)
+                {
+                    HMenuVerlaufsListeZeigenRekursion.Checked = false;
+                    okLV = false;
+                    return okLV;
+                }
+                okLV = true;
+                SetzeVerlaufsZeiger(0);
+                InitZiffernfeld(9);
+                
+                lblMeldung1.Text = StYz + (RekZeiger[3] + 1).ToString() + " / " + RekZeiger[2].ToString();
+                GruppenEnable(false);
+                StatistikDlg.grpBVerlauf.Text = StXy;
+                VerlaufsListeZeigen(true,1);
+                MainMenu.Enabled = false;
+            }
+            else
+            {
+                // Verlaufsanzeige beendet -> alter Puffer
+                KopiereZiffernfeld(8, 1);
+                GruppenEnable(true);
+                MainMenu.Enabled = true;
+                int AnzeigegradTemp = this.Anzeigegrad;
+                AktiviereALZ(false);
+                ErstellenAutomatisch(2);
+                AnzeigegradEinstellen(AnzeigegradTemp);
+                AktiviereALZ(true);
+            }
+            return okLV;
+        }
+        // Neuer Setzen der aktuellen VerlaufsListe ->
+        // RekZeiger[3] von 0 bis VerlaufsListe.Count-1
+        // RekZeiger[4] und RekZeiger[5] zyklisch folgend
+        private void SetzeVerlaufsZeiger(int Z)
+        {
+            RekZeiger[3] = Z;
+            RekZeiger[4] = (RekZeiger[3] + 1 + RekZeiger[2]) % RekZeiger[2];
+            RekZeiger[5] = (RekZeiger[3] + 2 + RekZeiger[2]) % RekZeiger[2];
+        }
+        // Aktivierung bzw. Deaktivierung
+        private void GruppenEnable(bool okEnable)
+        {
+            grpBErstellen.Enabled = okEnable;
+            grpBAnzeige.Enabled = okEnable;
+            grpBPlatzZiffern.Enabled = okEnable;
+            if (okRekursionenVerlauf) grpBLoesen.Enabled = okEnable;
+            if (okLoesungsVerlauf) btnRekursionsVerlaufZeigen.Enabled = okEnable;
+            chkBFarbmarkierung.Enabled = okEnable;
+            chkBOptionenZeigen.Enabled = okEnable;
+            chkBMusterZeigen.Enabled = okEnable;
+            HMenuHilfeTips.Enabled = okEnable;
+            HMenuHilfeTon.Enabled = okEnable;
+            chkBLoesungsOptionenZahl.Enabled = okEnable;
+        }
+        
+        
+        // Vorwärts- und Rückwärtsschritte der Verlaufsauflistung  ---
+        // NxVZ > 0 vorwärts, NxVZ < 0 rückwärts, Betrag = Anzahl der Schritte
+        public void VerlaufsListeVorZurueck(int NxVZ)
+        {
+            if (NxVZ == 0) return;
+            int SgNxVZ = (NxVZ > 0) ? 1 : -1;
+            NxVZ = SgNxVZ * NxVZ;
+            bool okNVZ1 = (NxVZ == 1);
+            var StatStr = "Rekurs: ";
+            if (okRekursionenVerlauf || okLoesungsVerlauf)
+            {
+                if (okLoesungsVerlauf) StatStr = "Verlauf: ";
+                okInterrupt = false;
+                for (int i = 0; i < NxVZ; i++)
+                {
+                    if (i == NxVZ - 1) okNVZ1 = true;
+                    if (SgNxVZ < 0)
+                        VerlaufsListeZeigen(okNVZ1,0);
+
+                    // hier wird der Schrittzähler mit dem Richtungsvorzeichen SgNxVZ gerechnet
+                    RekZeiger[3] = (RekZeiger[3] + SgNxVZ + RekZeiger[2]) % RekZeiger[2];
+                    RekZeiger[4] = (RekZeiger[3] + 1 + RekZeiger[2]) % RekZeiger[2];
+                    RekZeiger[5] = (RekZeiger[3] + 2 + RekZeiger[2]) % RekZeiger[2];
+                    if (okNVZ1)
+                        InStatistikDlgPlatzZeigen();
+
+                    // Gong falls am Schluß angelangt ist
+                    if ((RekZeiger[3] == (RekZeiger[2] - 1)) && HMenuHilfeTon.Checked && SPTada != null) SPTada.Play();
+                    // Backup falls am Anfang
+                    // und Richtung = 1 -> vorwärts
+                    if (RekZeiger[3] == 0 && SgNxVZ == 1)
+                    {
+                        KopiereZiffernfeld(8, 0);
+                        KopiereZiffernfeld(8, 1);
+                        InitZiffernfeld(9);
+                    }
+                    // Backup falls am Ende
+                    // und Richtung = -1 -> rückwärts
+                    if ((RekZeiger[3] == (RekZeiger[2] - 1)) && SgNxVZ == -1)
+                    {
+                        KopiereZiffernfeld(8, 0);
+                        KopiereZiffernfeld(8, 1);
+                        InitZiffernfeld(ZFD);
+                    }
+
+
+                    VerlaufsListeZeigen(okNVZ1,1);
+                    if (okNVZ1)
+                        lblMeldung1.Text = StatStr + (RekZeiger[3] + 1).ToString() + " / " + RekZeiger[2].ToString();
+                }
+                okInterrupt = true;
+            }
+        }
+        
+        // Statusplatzanzeige im Statistikfenster  ---------------------------
+        private void InStatistikDlgPlatzZeigen()
+        {
+            int StSPsp = 0, StZiferZe = 0;
+            int TmpWert = VerlaufsListe[RekZeiger[3]][0];
+            StSPsp = (TmpWert % 9) + 1;
+            StZiferZe = (TmpWert / 9) + 1;
+            StatistikDlg.lblSchrittNr.Text = (RekZeiger[3] + 1).ToString();
+            StatistikDlg.lblSchrittZeile.Text = StZiferZe.ToString();
+            StatistikDlg.lblSchrittSpalte.Text = StSPsp.ToString();
+            StatistikDlg.lblSchrittZiffer.Text = VerlaufsListe[RekZeiger[3]][1].ToString();
+            StatistikDlg.Schrittnummer = RekZeiger[3];
+            StatistikDlg.picBStatistik.Invalidate();
+        }
+        
+        // die eigentliche Visualisierungsroutine  ---------------------------
+        private void VerlaufsListeZeigen(bool okZeigen, int Ziffer)
+        {
+            // zunächst  Zuweisen der Rekursionsvariablen
+            int SPsp = 0, ZiferZe = 0;
+            int WertX = 0, WertY = 0, Zif = 0;
+            WertX = VerlaufsListe[RekZeiger[3]][0];
+            Zif = VerlaufsListe[RekZeiger[3]][1];
+            WertY = WertX / 9;
+            SPsp = WertX % 9;
+            ZiferZe = WertY;
+            if (Ziffer == 0) Zif = 0;
+            Ziffernfeld[SPsp, ZiferZe, 9] = Zif;
+            Ziffernfeld[SPsp, ZiferZe, 1] = Zif;
+            Ziffernfeld[SPsp, ZiferZe, 0] = Zif;
+            BerechneZiffernListe();
+            if (okZeigen)
+            {
+                PlatzstatistikZeigen();
+                if (PlatzStatistik[8] > 0)
+                {
+                    SystemSounds.Asterisk.Play();
+                }
+                picBSudoku.Invalidate();
+                InStatistikDlgPlatzZeigen();
+            }
+        }
+        
+
+        
+        // eine behandlungsroutine am ende  ---------------------------------
+        private void LeerSubroutine()
+        { }
+
+        #endregion
+        
+        #region //## Sonstige Eventroutinen-Behandlung
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        
+        protected override bool ProcessCmdKey(ref Message m, Keys k)
+        {
+            switch (k)
+            {
+                case Keys.Left:
+                case Keys.Right:
+                case Keys.Up:
+                case Keys.Down:
+                case Keys.Space:
+                    return this.ProcessKeyEventArgs(ref m);
+                default:
+                    return base.ProcessCmdKey(ref m, k);
+            }
+        }
+        #endregion
+    }
+}
