@@ -585,6 +585,40 @@ namespace FENDAZO
 			AktiviereALZ(true);
 		}
 		
+		private void NotiereZiffernfeld()
+		{
+			for (var i1 = 0; i1 < 9; i1++) {
+				for (var i = 0; i < 9; i++) {
+					Notizfeld[i1, i, 0] = 1;
+					for (var k = 1; k < 7; k++) {
+						Notizfeld[i1, i, k] = Ziffernfeld[i1, i, k];
+					}
+
+					// das angezeigte Sudoku wird als Eingabe notiert
+					Notizfeld[i1, i, 5] = Ziffernfeld[i1, i, 1];
+				}
+			}
+
+			UPSUNummerNotiz = UPSUNummer;
+			btnErstellenNotizLaden.Enabled = true;
+		}
+
+		private bool NotizVorhanden()
+		{
+			return Notizfeld[0, 0, 0] == 1;
+		}
+
+		private void LadeNotizfeld()
+		{
+			for (var i1 = 0; i1 < 9; i1++) {
+				for (var i = 0; i < 9; i++) {
+					for (var k = 1; k < 7; k++) {
+						Ziffernfeld[i1, i, k] = Notizfeld[i1, i, k];
+					}
+				}
+			}
+		}
+
 		private void btnErstellenMuster_Click(Object sender, EventArgs e)
 		{
 			ErstelleMuster();
@@ -683,6 +717,52 @@ namespace FENDAZO
 			}
 		}
 		
+		// Sudoku berechnen. Modus 0: völlig neu, 1: aus der Anzeige, 2: aus der Eingabe
+		private void Neustart(int Modus)
+		{
+			for (var i1 = 0; i1 < 9; i1++) {
+				for (var i = 0; i < 9; i++) {
+					Ziffernfeld[i1, i, 0] = (Modus == 0) ? 0 : Ziffernfeld[i1, i, (Modus == 1) ? 1 : 5];
+				}
+			}
+
+			UeberpruefeZiffernfeld();
+			BerechnungsStartwerteMerken();
+
+			// Startwerte: 9 Optionen, Lösungsziffer ist die eigene Ziffer
+			for (var i1 = 0; i1 < 9; i1++) {
+				for (var i = 0; i < 9; i++) {
+					Ziffernfeld[i1, i, 2] = 9;
+					Ziffernfeld[i1, i, 3] = Ziffernfeld[i1, i, 0];
+				}
+			}
+
+			RekursionsListe.Clear();
+			OptionsZiffernListe.Clear();
+			Optionsziffern = 0;
+			OptionsziffernZahl = 0;
+			RekZeiger[0] = 0;
+			RekZeiger[1] = 0;
+
+			SudokuRekursion();
+			BerechnungsStartwerteUebernehmen();
+		}
+
+		// Ebenen ab Ebene bis 9 aller Plätze leeren
+		private void InitZiffernfeld(int Ebene)
+		{
+			for (var i1 = 0; i1 < 9; i1++) {
+				for (var i = 0; i < 9; i++) {
+					for (var k = Ebene; k < ZFD; k++) {
+						Ziffernfeld[i1, i, k] = 0;
+					}
+				}
+			}
+
+			BerechneZiffernListe();
+			picBSudoku.Invalidate();
+		}
+
 		private void btnLoesenStart_Click(Object sender, EventArgs e)
 		{
 			LoesenStartClick();

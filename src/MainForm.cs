@@ -800,6 +800,35 @@ namespace FENDAZO
             printFENDAZO.Print();
         }
 
+        private void printFENDAZO_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            Graphics gr = e.Graphics;
+            // Alles: Seite 1 beides, Seite 2 Verlauf
+            int Modus = (DruckModus < 5) ? DruckModus : 2 + Druckseite;
+            gr.DrawString(strHauptFormText, Font12, SBrSchwarz, e.MarginBounds.Left, e.MarginBounds.Top);
+            gr.TranslateTransform(e.MarginBounds.Left, e.MarginBounds.Top + 30);
+            if (Modus == 1 || Modus == 3)
+            {
+                SudokuZeichnen(gr, 1);
+                gr.TranslateTransform(0, SdkFeld[0] + 20);
+            }
+            if (Modus == 2 || Modus == 3)
+            {
+                SudokuZeichnen(gr, 3);
+            }
+            if (Modus == 4)
+            {
+                // je Schritt: Zeile, Spalte, Ziffer
+                for (int i = 0; i < VerlaufsListe.Count; i++)
+                {
+                    int Zahl = (VerlaufsListe[i][0] / 9 + 1) * 100 + (VerlaufsListe[i][0] % 9 + 1) * 10 + VerlaufsListe[i][1];
+                    gr.DrawString(Zahl.ToString(), Font12, SBrSchwarz, i % 10 * 60, i / 10 * 20);
+                }
+            }
+            e.HasMorePages = Druckseite < Druckseiten;
+            Druckseite++;
+        }
+
         private void HMenuDateiBeenden_Click(object sender, EventArgs e)
         {
             //Programm beenden
@@ -811,6 +840,137 @@ namespace FENDAZO
         public void FENDAZOBeenden()
         {
             Close();
+        }
+
+        // Sudoku als .ups-Datei speichern
+        private void DateiSpeichern()
+        {
+            SaveFileDialog Dialog = new SaveFileDialog();
+            Dialog.InitialDirectory = UPSUPfad;
+            Dialog.Filter = UPSUDateiFilter;
+            Dialog.FileName = UPSUDateiPraefix + UPSUDateiDatum + UPSUDateiNummer + UPSUDateiErw;
+            if (Dialog.ShowDialog() == DialogResult.OK)
+            {
+                DateiSchreiben(Dialog.FileName);
+                nUPSUDateiNr++;
+                UPSUDateiNummer = (nUPSUDateiNr + 1).ToString().PadLeft(3, '0');
+            }
+            AktiviereALZ(true);
+        }
+
+        private void DateiSchreiben(string Pfad)
+        {
+            strS = Kapitel[0] + Kapitel[1] + "]" + nZ + EbeneAlsText(1) +
+                Kapitel[0] + Kapitel[2] + "]" + nZ + EbeneAlsText(3) +
+                Kapitel[0] + Kapitel[3] + "]" + nZ + EbeneAlsText(7) +
+                Kapitel[0] + Kapitel[4] + "]" + nZ + string.Join(nZ, Musterliste) + nZ +
+                Kapitel[0] + Kapitel[5] + "]" + nZ + UPSUNummer + nZ +
+                Kapitel[0] + Kapitel[6] + "]" + nZ + UPSUGradNr + nZ;
+            File.WriteAllText(Pfad, strS);
+            DateinameMerken(Pfad);
+        }
+
+        // Modus 0: Sudoku, 1: nur Muster, 2: nur Musterliste
+        private bool DateiLaden(int Modus)
+        {
+            OpenFileDialog Dialog = new OpenFileDialog();
+            Dialog.InitialDirectory = UPSUPfad;
+            Dialog.Filter = UPSUDateiFilter;
+            bool okGeladen = Dialog.ShowDialog() == DialogResult.OK && DateiLesen(Dialog.FileName, Modus);
+            AktiviereALZ(true);
+            return okGeladen;
+        }
+
+        private bool DateiLesen(string Pfad, int Modus)
+        {
+            int[,,] Feld = new int[9, 9, 3];
+            long Nummer;
+            int Grad;
+            List<string> Liste;
+            try
+            {
+                // Kapitel "[/Name]" mit ihren Zeilen
+                Dictionary<string, List<string>> Inhalt = new Dictionary<string, List<string>>();
+                List<string> Zeilen = new List<string>();
+                foreach (string Zeile in File.ReadAllLines(Pfad))
+                {
+                    if (Zeile.StartsWith(Kapitel[0]))
+                    {
+                        Zeilen = new List<string>();
+                        Inhalt[Zeile.Substring(Kapitel[0].Length).TrimEnd(']')] = Zeilen;
+                    }
+                    else if (Zeile != "")
+                    {
+                        Zeilen.Add(Zeile);
+                    }
+                }
+                for (int k = 0; k < 3; k++)
+                    for (int j = 0; j < 9; j++)
+                        for (int i = 0; i < 9; i++)
+                            Feld[i, j, k] = int.Parse(Inhalt[Kapitel[k + 1]][j][i].ToString());
+                Liste = Inhalt[Kapitel[4]];
+                Nummer = long.Parse(Inhalt[Kapitel[5]][0]);
+                Grad = int.Parse(Inhalt[Kapitel[6]][0]);
+                if (Grad < 0 || Grad >= UPSUGrad.Length) throw new FormatException();
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Keine FENDAZO-Datei:" + nZ + Pfad, "FENDAZO - Datei laden");
+                return false;
+            }
+
+            switch (Modus)
+            {
+                case 0:
+                    LoesungsListeLeeren();
+                    FeldUebernehmen(Feld, 0, 5);
+                    Neustart(2);
+                    FeldUebernehmen(Feld, 1, 3);
+                    FeldUebernehmen(Feld, 2, 7);
+                    UPSUNummer = Nummer;
+                    Schwierigkeitsgrad(Grad);
+                    AnzeigegradEinstellen(4);
+                    break;
+                case 1:
+                    FeldUebernehmen(Feld, 2, 7);
+                    break;
+                case 2:
+                    Musterliste = Liste;
+                    MusterNummer = 0;
+                    MusterAusListeUebernehmen(MusterNummer);
+                    lblMusterZahl.Text = (MusterNummer + 1).ToString();
+                    break;
+            }
+            picBSudoku.Invalidate();
+            DateinameMerken(Pfad);
+            return true;
+        }
+
+        private string EbeneAlsText(int Ebene)
+        {
+            string Text = "";
+            for (int j = 0; j < 9; j++)
+            {
+                for (int i = 0; i < 9; i++)
+                    Text += Ziffernfeld[i, j, Ebene];
+                Text += nZ;
+            }
+            return Text;
+        }
+
+        private void FeldUebernehmen(int[,,] Feld, int Von, int Ebene)
+        {
+            for (int i = 0; i < 9; i++)
+                for (int j = 0; j < 9; j++)
+                    Ziffernfeld[i, j, Ebene] = Feld[i, j, Von];
+        }
+
+        private void DateinameMerken(string Pfad)
+        {
+            UPSUVollPfad = Pfad;
+            UPSUPfad = Path.GetDirectoryName(Pfad);
+            UPSUDateiname = Path.GetFileName(Pfad);
+            HMenuHinweis1.Text = UPSUDateiname;
         }
 
         #endregion //Dateimenü

@@ -582,6 +582,71 @@ namespace FENDAZO
             lblMeldung1.Text = "";
         }
 
+        // Zeichnen des Sudoku-Bildes  ---------------------------------------------
+        private void picBSudoku_Paint(object sender, PaintEventArgs e)
+        {
+            Graphics gr = e.Graphics;
+            int Br = SdkFeld[3];
+            for (int i = 0; i < 9; i++)
+                for (int j = 0; j < 9; j++)
+                {
+                    P = new Point(PlatzRand(i), PlatzRand(j));
+                    Rectangle R = new Rectangle(P.X, P.Y, Br, Br);
+                    // Eingabeplatz des Raters
+                    if (okEingabeAnwender && Eingabeplatz == 9 * j + i)
+                        gr.FillRectangle(SBrGruen, R);
+                    // Musterplatz
+                    if (chkBMusterZeigen.Checked && Ziffernfeld[i, j, 7] > 0)
+                        gr.DrawRectangle(PenGrau4, P.X + 3, P.Y + 3, Br - 6, Br - 6);
+                    // Anwenderziffer beim Lösen: markiert grün = richtig, rot = falsch
+                    int Ziffer = Ziffernfeld[i, j, 4];
+                    if (Ziffernfeld[i, j, 1] == 0 && Ziffer > 0)
+                    {
+                        if (chkBFarbmarkierung.Checked)
+                            gr.FillRectangle(Ziffer == Ziffernfeld[i, j, 3] ? SBrGruen : SBrRot, R);
+                        ZifferZeichnen(gr, Ziffer, SBrBlau, R);
+                    }
+                    // Optionen als kleine Kreise auf ihren Teilplätzen
+                    if (chkBOptionenZeigen.Checked && Ziffernfeld[i, j, 1] == 0 && Ziffer == 0 && Ziffernliste[i, j] != null)
+                        foreach (int Opt in Ziffernliste[i, j])
+                            gr.FillEllipse(SBrBlau, P.X + (Opt - 1) % 3 * Br / 3 + Br / 6 - 3,
+                                P.Y + (Opt - 1) / 3 * Br / 3 + Br / 6 - 3, 6, 6);
+                }
+            SudokuZeichnen(gr, 1);
+        }
+
+        // Gitter und Ziffern einer Ebene zeichnen (Bildschirm und Druck)  ---------
+        private void SudokuZeichnen(Graphics gr, int Ebene)
+        {
+            int Br = SdkFeld[3];
+            for (int i = 0; i < 9; i++)
+                for (int j = 0; j < 9; j++)
+                {
+                    Rectangle R = new Rectangle(PlatzRand(i), PlatzRand(j), Br, Br);
+                    gr.DrawRectangle(PenSchwarz1, R);
+                    if (Ziffernfeld[i, j, Ebene] > 0)
+                        ZifferZeichnen(gr, Ziffernfeld[i, j, Ebene], SBrSchwarz, R);
+                }
+            // Grenzen der 3x3-Blöcke
+            for (int i = 0; i < 9; i += 3)
+                for (int j = 0; j < 9; j += 3)
+                    gr.DrawRectangle(PenGrau4, PlatzRand(i) - 2, PlatzRand(j) - 2, 3 * Br + 4, 3 * Br + 4);
+        }
+
+        private void ZifferZeichnen(Graphics gr, int Ziffer, Brush SBr, Rectangle R)
+        {
+            StringFormat SF = new StringFormat();
+            SF.Alignment = StringAlignment.Center;
+            SF.LineAlignment = StringAlignment.Center;
+            gr.DrawString(Ziffer.ToString(), Font24, SBr, R, SF);
+        }
+
+        // linker bzw. oberer Rand eines Platzes, wie MouseMoveDown ihn liest
+        private int PlatzRand(int n)
+        {
+            return ZFD + n * SdkFeld[3] + n / 3 * SdkFeld[2];
+        }
+
         // Aufrufen des Formulars zum Erstellen des Lösungsverlaufs  --------------
         private void btnRekursionenZeigen_Click(object sender, EventArgs e)
         {
