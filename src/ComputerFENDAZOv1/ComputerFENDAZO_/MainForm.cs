@@ -600,7 +600,7 @@ namespace FENDAZO
                         gr.DrawRectangle(PenGrau4, P.X + 3, P.Y + 3, Br - 6, Br - 6);
                     // Anwenderziffer beim Lösen: markiert grün = richtig, rot = falsch
                     int Ziffer = Ziffernfeld[i, j, 4];
-                    if (Ziffernfeld[i, j, 1] == 0 && Ziffer > 0)
+                    if (Ziffernfeld[i, j, 1] == 0 && Ziffer > 0 && !okVerlaufZeigen)
                     {
                         if (chkBFarbmarkierung.Checked)
                             gr.FillRectangle(Ziffer == Ziffernfeld[i, j, 3] ? SBrGruen : SBrRot, R);
