@@ -745,6 +745,10 @@ namespace FENDAZO
 			RekZeiger[1] = 0;
 
 			SudokuRekursion();
+			// die letzte Gruppe der Optionsziffern gehört auch in die Liste
+			if (Optionsziffern > 0) {
+				OptionsZiffernListe.Add(new int[] {Optionsziffern, OptionsziffernZahl});
+			}
 			BerechnungsStartwerteUebernehmen();
 		}
 

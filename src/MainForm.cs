@@ -802,11 +802,14 @@ namespace FENDAZO
 
         private void printFENDAZO_PrintPage(object sender, PrintPageEventArgs e)
         {
-            Graphics gr = e.Graphics;
+            // die Seite wird als Bild gezeichnet und dann gedruckt
+            Bitmap Bild = new Bitmap(e.MarginBounds.Width, e.MarginBounds.Height);
+            Graphics gr = Graphics.FromImage(Bild);
+            gr.Clear(Color.White);
             // Alles: Seite 1 beides, Seite 2 Verlauf
             int Modus = (DruckModus < 5) ? DruckModus : 2 + Druckseite;
-            gr.DrawString(strHauptFormText, Font12, SBrSchwarz, e.MarginBounds.Left, e.MarginBounds.Top);
-            gr.TranslateTransform(e.MarginBounds.Left, e.MarginBounds.Top + 30);
+            gr.DrawString(strHauptFormText, Font12, SBrSchwarz, 0, 0);
+            gr.TranslateTransform(0, 30);
             if (Modus == 1 || Modus == 3)
             {
                 SudokuZeichnen(gr, 1);
@@ -825,6 +828,8 @@ namespace FENDAZO
                     gr.DrawString(Zahl.ToString(), Font12, SBrSchwarz, i % 10 * 60, i / 10 * 20);
                 }
             }
+            gr.Dispose();
+            e.Graphics.DrawImage(Bild, e.MarginBounds);
             e.HasMorePages = Druckseite < Druckseiten;
             Druckseite++;
         }
