@@ -33,6 +33,20 @@ namespace FENDAZO.Tests
             Rufe(F, Handler, F, EventArgs.Empty);
         }
 
+        // Mausklick auf den Teilplatz der Ziffer d im Platz (Spalte c, Zeile r),
+        // nach der Geometrie, die MouseMoveDown liest: Rand 10, Platz 42, Blockabstand 5
+        public static void Maus(MainForm F, int c, int r, int d, MouseButtons Taste = MouseButtons.Left)
+        {
+            int X = 10 + 42 * c + 5 * (c / 3) + 14 * ((d - 1) % 3) + 7;
+            int Y = 10 + 42 * r + 5 * (r / 3) + 14 * ((d - 1) / 3) + 7;
+            Rufe(F, "picBSudoku_MouseDown", F, new MouseEventArgs(Taste, 1, X, Y, 0));
+        }
+
+        public static void Taste(MainForm F, Keys K)
+        {
+            Rufe(F, "MainForm_KeyDown", F, new KeyEventArgs(K));
+        }
+
         public static T Feld<T>(object O, string Name)
         {
             return (T)O.GetType().GetField(Name, Alle).GetValue(O);
@@ -68,9 +82,9 @@ namespace FENDAZO.Tests
             return true;
         }
 
-        // Aktion ausführen; die modale Box, die sie öffnet, mit dem Knopf schliessen.
-        // Gibt den Text der Box zurück.
-        public static string MitBox(string Knopf, Action Aktion)
+        // Aktion ausführen; in der modalen Box, die sie öffnet, die Knöpfe der Reihe nach
+        // wählen (RadioButton) bzw. klicken. Gibt den Text der Box zurück.
+        public static string MitBox(Action Aktion, params string[] Knoepfe)
         {
             string Text = null;
             Timer T = new Timer();
@@ -83,8 +97,12 @@ namespace FENDAZO.Tests
                 // Monos MessageBox zeichnet ihren Text selbst: er steht in einem Feld
                 Text = string.Join("\n", Alles(Box).Select(c => c.Text)
                     .Concat(Box.GetType().GetFields(Alle).Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(Box))));
-                Button B = Alles(Box).OfType<Button>().First(b => b.Text == Knopf);
-                B.PerformClick();
+                foreach (string Knopf in Knoepfe)
+                {
+                    ButtonBase B = Alles(Box).OfType<ButtonBase>().First(b => b.Text == Knopf);
+                    if (B is RadioButton) ((RadioButton)B).Checked = true;
+                    else ((Button)B).PerformClick();
+                }
             };
             T.Start();
             Aktion();

@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Xunit;
 
 namespace FENDAZO.Tests
@@ -13,11 +14,28 @@ namespace FENDAZO.Tests
         }
 
         [Fact]
-        public void Hilfe_OhneHilfedatei_ZeigtMeldung()
+        public void Lizenz_EinverstandenOderNicht()
         {
             MainForm F = Hilfe.Laden();
-            string Text = Hilfe.MitBox("OK", () => Hilfe.Klick(F, "HMenuHilfeHilfe_Click"));
-            Assert.Contains("Hilfedatei nicht gefunden", Text);
+            Hilfe.MitBox(() => Hilfe.Rufe(F, "AboutZeigen"), "einverstanden", "Schliessen");
+            Assert.True(F.bLizenzOK);
+            Hilfe.MitBox(() => Hilfe.Klick(F, "HMenuHilfeUeber_Click"), "nicht einverstanden", "Schliessen");
+            Assert.False(F.bLizenzOK);
+            // Application.Exit hat eine Quit-Nachricht gestellt: eine Box holt sie ab, sonst endet die nächste sofort
+            Hilfe.MitBox(() => MessageBox.Show("Ende"), "OK");
+        }
+
+        [Fact]
+        public void Hilfe_Meldung_Tips_UPSUNummer()
+        {
+            MainForm F = Hilfe.Laden();
+            Assert.Contains("Hilfedatei nicht gefunden", Hilfe.MitBox(() => Hilfe.Klick(F, "HMenuHilfeHilfe_Click"), "OK"));
+
+            Hilfe.Feld<ToolStripMenuItem>(F, "HMenuHilfeTips").Checked = false;
+            Assert.False(Hilfe.Feld<ToolTip>(F, "toolTipMainForm").Active);
+
+            string Nummer = Hilfe.Feld<long>(F, "UPSUNummer").ToString();
+            Assert.Contains(Nummer, Hilfe.MitBox(() => Hilfe.Klick(F, "HMenuHilfeUPSUNummer_Click"), "OK"));
         }
     }
 }
