@@ -837,17 +837,17 @@ namespace FENDAZO
             var StXy = "Rekursionsverlauf zeigen";
             var StYz = "Rekurs: ";
             int Zl = 0;
+            if (okLoesungsVerlauf)
+            {
+                Zl = 1;
+                StXy = "Lösungsverlauf zeigen";
+                StYz = "Verlauf: ";
+            }
             // im ersten Schritt wird die Strangliste erstellt und die Statistik gezeigt
             if (okErstmals)
             {
                 StranglisteErstellen();
                 if (okRekursionenVerlauf) HMenuVerlaufsListeZeigenRekursion.Checked = okLV;
-                if (okLoesungsVerlauf)
-                {
-                    Zl = 1;
-                    StXy = "Lösungsverlauf zeigen";
-                    StYz = "Verlauf: ";
-                }
                 /// Routine zur Statistik des Verlaufs und Anzeige der Statistik
                 StatistikDlg.InitStatistikBild(Zl, Strangliste.Count);
                 StatistikDlg.Show();
