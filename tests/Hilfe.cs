@@ -28,7 +28,7 @@ namespace FENDAZO.Tests
         }
 
         // Klick auf einen Handler mit (sender, EventArgs)
-        public static void Klick(MainForm F, string Handler)
+        public static void Klick(Form F, string Handler)
         {
             Rufe(F, Handler, F, EventArgs.Empty);
         }

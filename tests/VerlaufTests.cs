@@ -38,6 +38,29 @@ namespace FENDAZO.Tests
         }
 
         [Fact]
+        public void MinimalerVerlauf_LaesstZurueckgenommeneSchritteWeg()
+        {
+            MainForm F = Hilfe.Laden();
+            Hilfe.Klick(F, "btnLoesenStart_Click");
+            int[] A = Hilfe.Ebene(F, 1), L = Hilfe.Ebene(F, 3);
+            int n = System.Array.IndexOf(A, 0), m = System.Array.LastIndexOf(A, 0);
+            Hilfe.Maus(F, n % 9, n / 9, L[n] % 9 + 1);
+            Hilfe.Maus(F, n % 9, n / 9, 1, MouseButtons.Right);
+            Hilfe.Maus(F, m % 9, m / 9, L[m]);
+            Hilfe.Klick(F, "btnLoesenStart_Click");
+            Hilfe.Klick(F, "btnLoesenLoesungsVerlauf_Click");
+            Assert.Equal("Verlauf: 1 / 3", F.lblMeldung1.Text);
+
+            StatistikDialog Dlg = Hilfe.Feld<StatistikDialog>(F, "StatistikDlg");
+            Hilfe.Feld<CheckBox>(Dlg, "chkBVerlaufsgrafikMinimalerVerlauf").Checked = true;
+            Assert.Equal("Verlauf: 1 / 1", F.lblMeldung1.Text);
+            Schritt(F, F.VerlaufsListe, 0);
+            Assert.Equal(m, F.VerlaufsListe[0][0]);
+            Hilfe.Klick(Dlg, "btnVerlaufZeigenStop_Click");
+            Assert.False(F.okVerlaufZeigen);
+        }
+
+        [Fact]
         public void RekVerlauf_UeberMenue_ZeigtDieAutomatischeLoesung()
         {
             MainForm F = Hilfe.Laden();
