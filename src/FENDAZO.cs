@@ -720,22 +720,17 @@ namespace FENDAZO
 		// Sudoku berechnen. Modus 0: völlig neu, 1: aus der Anzeige, 2: aus der Eingabe
 		private void Neustart(int Modus)
 		{
+			// Startwerte: 9 Optionen, Lösungsziffer ist die eigene Ziffer
 			for (var i1 = 0; i1 < 9; i1++) {
 				for (var i = 0; i < 9; i++) {
 					Ziffernfeld[i1, i, 0] = (Modus == 0) ? 0 : Ziffernfeld[i1, i, (Modus == 1) ? 1 : 5];
+					Ziffernfeld[i1, i, 2] = 9;
+					Ziffernfeld[i1, i, 3] = Ziffernfeld[i1, i, 0];
 				}
 			}
 
 			UeberpruefeZiffernfeld();
 			BerechnungsStartwerteMerken();
-
-			// Startwerte: 9 Optionen, Lösungsziffer ist die eigene Ziffer
-			for (var i1 = 0; i1 < 9; i1++) {
-				for (var i = 0; i < 9; i++) {
-					Ziffernfeld[i1, i, 2] = 9;
-					Ziffernfeld[i1, i, 3] = Ziffernfeld[i1, i, 0];
-				}
-			}
 
 			RekursionsListe.Clear();
 			OptionsZiffernListe.Clear();
@@ -757,7 +752,7 @@ namespace FENDAZO
 		{
 			for (var i1 = 0; i1 < 9; i1++) {
 				for (var i = 0; i < 9; i++) {
-					for (var k = Ebene; k < ZFD; k++) {
+					for (var k = Ebene; k < Ziffernfeld.GetLength(2); k++) {
 						Ziffernfeld[i1, i, k] = 0;
 					}
 				}

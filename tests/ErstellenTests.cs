@@ -6,6 +6,15 @@ namespace FENDAZO.Tests
 {
     public class ErstellenTests
     {
+        // Rater gestartet, alter Startzustand mit "Entf." gelöscht
+        static MainForm RaterLeer()
+        {
+            MainForm F = Hilfe.Laden();
+            Hilfe.Klick(F, "btnErstellenRater_Click");
+            Hilfe.Klick(F, "btnErstellenRaterEntfernen_Click");
+            return F;
+        }
+
         [Fact]
         public void Neu_ErstelltEinAnderesSudoku()
         {
@@ -32,9 +41,7 @@ namespace FENDAZO.Tests
         [Fact]
         public void Rater_EntfLeert_TastenSetzen_UnloesbaresWirdAbgelehnt()
         {
-            MainForm F = Hilfe.Laden();
-            Hilfe.Klick(F, "btnErstellenRater_Click");
-            Hilfe.Klick(F, "btnErstellenRaterEntfernen_Click");
+            MainForm F = RaterLeer();
             Assert.Equal(0, Hilfe.Belegt(F, 1));
             Assert.Equal("81 Rateplätze", Hilfe.Feld<Label>(F, "lblMeldung2").Text);
 
@@ -54,9 +61,7 @@ namespace FENDAZO.Tests
         [Fact]
         public void RaterStop_UebernimmtDieEingabe_LetzteEingabeZeigtSie()
         {
-            MainForm F = Hilfe.Laden();
-            Hilfe.Klick(F, "btnErstellenRater_Click");
-            Hilfe.Klick(F, "btnErstellenRaterEntfernen_Click");
+            MainForm F = RaterLeer();
             Hilfe.Maus(F, 4, 4, 5);
             Hilfe.Maus(F, 0, 8, 7);
             Hilfe.Klick(F, "btnErstellenRater_Click");
@@ -79,9 +84,7 @@ namespace FENDAZO.Tests
         [Fact]
         public void RaterStop_OhneEingabe_NimmtErsatzwerteUndIhrMuster()
         {
-            MainForm F = Hilfe.Laden();
-            Hilfe.Klick(F, "btnErstellenRater_Click");
-            Hilfe.Klick(F, "btnErstellenRaterEntfernen_Click");
+            MainForm F = RaterLeer();
             Hilfe.Klick(F, "btnErstellenRater_Click");
             // EingabeErsatzWerte: 331 = Zeile 3, Spalte 3, Ziffer 1 ...
             Assert.Equal(10, Hilfe.Belegt(F, 5));
