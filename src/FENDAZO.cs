@@ -773,6 +773,7 @@ namespace FENDAZO
 
 			if (!okLoesenStart) {
 				if (!PruefeRateplätze()) {
+					AktiviereALZ(true);
 					return;
 				}
 				okRekursionenVerlauf = false;

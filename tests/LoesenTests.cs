@@ -38,6 +38,16 @@ namespace FENDAZO.Tests
         }
 
         [Fact]
+        public void Loesen_OhneRateplaetze_StartetNicht_OptZahlBleibtFrei()
+        {
+            MainForm F = Hilfe.Laden();
+            Hilfe.Feld<RadioButton>(F, "rdBAnzeigeLoesung").Checked = true;
+            Hilfe.Klick(F, "btnLoesenStart_Click");
+            Assert.False(Hilfe.Feld<Stopwatch>(F, "StoppUhr").IsRunning);
+            Assert.True(Hilfe.Feld<CheckBox>(F, "chkBLoesungsOptionenZahl").Enabled);
+        }
+
+        [Fact]
         public void Loesen_FalscheLoesung_JaLoeschtNurFehler_NeinAlle()
         {
             MainForm F = Hilfe.Laden();

@@ -22,6 +22,12 @@ namespace FENDAZO.Tests
 
             Hilfe.Rufe(F, "rdBAnzeigeMuster_MouseDown", F, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
             Assert.Equal(0, Hilfe.Belegt(F, 7));
+
+            // ein Klick in die Lücke zwischen zwei Blöcken setzt keinen Platz, einer in den Platz schon
+            Hilfe.Rufe(F, "picBSudoku_MouseDown", F, new MouseEventArgs(MouseButtons.Left, 1, 139, 30, 0));
+            Assert.Equal(0, Hilfe.Belegt(F, 7));
+            Hilfe.Maus(F, 4, 4, 1);
+            Assert.Equal(1, Hilfe.Belegt(F, 7));
         }
 
         [Fact]

@@ -61,6 +61,27 @@ namespace FENDAZO.Tests
         }
 
         [Fact]
+        public void LangerVerlauf_RollbalkenZeigtDenSichtbarenTeil()
+        {
+            MainForm F = Hilfe.Laden();
+            Hilfe.Klick(F, "btnLoesenStart_Click");
+            int n = System.Array.IndexOf(Hilfe.Ebene(F, 1), 0);
+            // 60 Stränge: je eine Ziffer setzen und zurücknehmen
+            for (int i = 0; i < 30; i++)
+            {
+                Hilfe.Maus(F, n % 9, n / 9, 1);
+                Hilfe.Maus(F, n % 9, n / 9, 1, MouseButtons.Right);
+            }
+            Hilfe.Klick(F, "btnLoesenStart_Click");
+            Hilfe.Klick(F, "btnLoesenLoesungsVerlauf_Click");
+
+            StatistikDialog Dlg = Hilfe.Feld<StatistikDialog>(F, "StatistikDlg");
+            Assert.True(Hilfe.Feld<int>(Dlg, "StatistikBreite") > Hilfe.Feld<int>(Dlg, "BildBreite"));
+            Assert.InRange(Dlg.hScrollBar1.LargeChange, 1, 100);
+            F.VerlaufZeigenStop();
+        }
+
+        [Fact]
         public void RekVerlauf_UeberMenue_ZeigtDieAutomatischeLoesung()
         {
             MainForm F = Hilfe.Laden();

@@ -84,7 +84,7 @@ namespace FENDAZO
       StatistikBreite = (Straenge/2 + 1 )*13;
       BildBreite = picBStatistik.Width;
       hScrollBar1.Value = 0;
-      hScrollBar1.LargeChange = (int)( (float)BildBreite/(float)StatistikBreite ) * (hScrollBar1.Maximum + 1);
+      hScrollBar1.LargeChange = (int)( (float)BildBreite/(float)StatistikBreite * (hScrollBar1.Maximum + 1) );
       XVersatz = StatistikBreite * hScrollBar1.Value/100;
       XUr = picBStatistik.Width/2 - StatistikBreite/2 - 5;
       if (XUr<5)

@@ -331,7 +331,7 @@ namespace FENDAZO
             Point ptpos = new Point(e.X, e.Y);
             int msZifferMD = 0;
             bool okMMD = MouseMoveDown(ptpos, ref msSp, ref msZe, ref msZifferMD);
-            if (msSp < 0 || msSp > 8 || msZe < 0 || msZe > 8)
+            if (!okMMD || msSp < 0 || msSp > 8 || msZe < 0 || msZe > 8)
                 return;
             k = 9 * msZe + msSp;
             #endregion
