@@ -217,32 +217,30 @@ namespace FENDAZO
         private bool MouseMoveDown(Point PMaus, ref int MMDSp, ref int MMDZe, ref int MMDZiffer)
         {
             // MMD steht für Maus-Move-Down
-            // Breite des Mausbewegungsbereichs
-            int DSudoku = picBSudoku.Width;
             // Rechte und linke Umrandung
             int LRRand = ZFD;
-            // Breite des Grenzstricheninkrementalabstands
-            int GStrichr = 5;
-            // Breite der Zelle in der Tastenwürfelzelle 3x3
-            int ZBr = (DSudoku - 1 - 2 * (LRRand + GStrichr)) / 9;
-            // Grenzen der Teilung der Würfelgruppe
-            int Wo = SdkFeld[4];
-            int Wu = SdkFeld[5];
-            int WbW1 = SdkFeld[6];
-            int WaW1 = SdkFeld[7];
-            int Wbg2 = SdkFeld[8];
-            int Wag2 = SdkFeld[9];
+            // Abstand zwischen den 3x3-Blöcken
+            int GStrichr = SdkFeld[2];
+            // Breite eines Platzes
+            int ZBr = SdkFeld[3];
+            // Anfang und Ende der drei Blöcke
+            int Block1Anfang = SdkFeld[4];
+            int Block1Ende = SdkFeld[5];
+            int Block2Anfang = SdkFeld[6];
+            int Block2Ende = SdkFeld[7];
+            int Block3Anfang = SdkFeld[8];
+            int Block3Ende = SdkFeld[9];
             // Ausserhalb der Sudoku-Zeichnung -> false
             bool okMMD = true;
-            if ((PMaus.X < Wo) ||
-                (PMaus.X > Wu && PMaus.X < WbW1) ||
-                (PMaus.X > WaW1 && PMaus.X < Wbg2) ||
-                (PMaus.X > Wag2))
+            if ((PMaus.X < Block1Anfang) ||
+                (PMaus.X > Block1Ende && PMaus.X < Block2Anfang) ||
+                (PMaus.X > Block2Ende && PMaus.X < Block3Anfang) ||
+                (PMaus.X > Block3Ende))
                 okMMD = false;
-            if ((PMaus.Y < Wo) ||
-                (PMaus.Y > Wu && PMaus.Y < WbW1) ||
-                (PMaus.Y > WaW1 && PMaus.Y < Wbg2) ||
-                (PMaus.Y > Wag2))
+            if ((PMaus.Y < Block1Anfang) ||
+                (PMaus.Y > Block1Ende && PMaus.Y < Block2Anfang) ||
+                (PMaus.Y > Block2Ende && PMaus.Y < Block3Anfang) ||
+                (PMaus.Y > Block3Ende))
                 okMMD = false;
             // Hinweise löschen und Abbruch
             if (!okMMD)
@@ -254,9 +252,9 @@ namespace FENDAZO
 
             // Bildung der Spalten
             int ViSp = PMaus.X - LRRand;
-            if (PMaus.X >= WbW1) ViSp -= GStrichr;
-            if (PMaus.X >= Wbg2) ViSp -= GStrichr;
-            if (PMaus.X >= Wag2) ViSp = Wag2;
+            if (PMaus.X >= Block2Anfang) ViSp -= GStrichr;
+            if (PMaus.X >= Block3Anfang) ViSp -= GStrichr;
+            if (PMaus.X >= Block3Ende) ViSp = Block3Ende;
             // Bestimmung der Spalte aus der Spaltenvirtualnummer
             int Spalte = ViSp / ZBr;
             // Bestimmung der Platznummer der virtuellen Felder des 3x3-er Feldes
@@ -264,9 +262,9 @@ namespace FENDAZO
 
             // Bildung der Zeile
             int ViZe = PMaus.Y - LRRand;
-            if (PMaus.Y >= WbW1) ViZe -= GStrichr;
-            if (PMaus.Y >= Wbg2) ViZe -= GStrichr;
-            if (PMaus.Y >= Wag2) ViZe = Wag2;
+            if (PMaus.Y >= Block2Anfang) ViZe -= GStrichr;
+            if (PMaus.Y >= Block3Anfang) ViZe -= GStrichr;
+            if (PMaus.Y >= Block3Ende) ViZe = Block3Ende;
             // Bestimmung der Zeile aus der Zeilenvirtualnummer
             int Zeile = ViZe / ZBr;
             // Bestimmung der Platznummer der virtuellen Felder des 3x3-er Feldes
@@ -284,46 +282,37 @@ namespace FENDAZO
         // Mausbutton drücken für Lösung durch Anwender  --------------------------
         private void picBSudoku_MouseDown(object sender, MouseEventArgs e)
         {
-            ////# Lösung des Sudoku-Rätsel  -------------------------------------
-            
-            #region  ## ENTRY CRITERIA Eingabebereich für Lösen  -------------
-            // Lösungsstart muß gegeben sein -----------------------------------
+            #region Voraussetzungen  ------------------------------------------
+            // Lösen, Rater oder Anzeige Muster muß aktiv sein  ------------------
             if (!okLoesenStartAnwender && !okEingabeAnwender && !rdBAnzeigeMuster.Checked)
                 return;
             // der Pausenzustand muß inaktiv sein ------------------------------
             if (okLoesenPause)
                 return;
-            // der Rekursionszustand muß inaktiv sein ------------------------------
+            // die Verlaufsanzeige muß inaktiv sein ------------------------------
             if (okVerlaufZeigen)
                 return;
             #endregion
             
-            #region ## Ableitung der Programmzweige --------------------------
+            #region Programmzweige  -------------------------------------------
             // die 4 Programmzweige im Unterprogramm
-            bool okAUmussein = false; // Lösungszweig im Anwendermodus ??
-            bool okEWmussein = false; // Eingabebereich zum Wählen des Platzes ??
-            // (zugleich im BSP-Zifferfeldmodus)
-            bool okMYmussein = false; // Eingabezifferbereich auf die Karte zum
-            // Musteraufbau.
-            bool okMSmussein = false; // Musterbereich auf die Karte zum 
-            // Musteraufbau.
-            // Hier nun die Aktivierung der Programmzweige  ------------------
+            bool okLoesenZweig = false; // Lösen durch den Anwender
+            bool okEingabeZweig = false; // Eingabe mit dem Rater
+            bool okMusterZweig = false; // Musteraufbau in der Anzeige Muster
+            bool okMusterOptionenzahlZweig = false; // Musteraufbau bei Opt.-Zahl
             if (chkBLoesungsOptionenZahl.Checked)
             {
-                okMSmussein = rdBAnzeigeMuster.Checked;
+                okMusterOptionenzahlZweig = rdBAnzeigeMuster.Checked;
             }
             else
             {
-                // eindeutige Bestimmung des Zweiges i.A.
-                okAUmussein = okLoesenStartAnwender && (!okEingabeAnwender);
-                // eindeutige Bestimmung des Zweiges Eingabezifferbereich
-                okEWmussein = (!okLoesenStartAnwender) && okEingabeAnwender;
-                // eindeutige Bestimmung des Zweiges i.A.
-                okMYmussein = (!okLoesenStartAnwender) && (!okEingabeAnwender) && 
+                okLoesenZweig = okLoesenStartAnwender && (!okEingabeAnwender);
+                okEingabeZweig = (!okLoesenStartAnwender) && okEingabeAnwender;
+                okMusterZweig = (!okLoesenStartAnwender) && (!okEingabeAnwender) && 
                     rdBAnzeigeMuster.Checked;
             }
             #endregion
-            #region ## Auswertung der ZENTRALEN Funktion MouseMoveDown ->
+            #region Platz und Ziffer aus MouseMoveDown
             // MouseMoveDown() liefert die Position der Mausspitze im SUDOKU-Bild ->
             // true wenn Mausposition im SUDOKU-Bild liegt
             int msSp = 0, msZe = 0;
@@ -336,29 +325,13 @@ namespace FENDAZO
             k = 9 * msZe + msSp;
             #endregion
 
-            ////# 1. Zweig: Lösung durch den Anwender beginnt  ------------------
-            //                         im Anwendermodus:
-            
-            #region Rekursionshafter Lösungsvorgang  ------------------------------
-            ////## Behandlung der Entscheidung im ANWENDERMODUS  -----
-            if (okAUmussein)
+            #region 1. Zweig: Lösen durch den Anwender  --------------------------
+            if (okLoesenZweig)
             {
-                // L-Anwendermodus -> Nur Zifferplatz für Sudoku ändern  ---
-                //       Ziffernfeld[·,·,i]: inhaltlich
-                //       [·,·,0] Gülitge Ziffern
-                //       [·,·,1] Vorgegebene+Anwenderziffern
-                //       [·,·,2] Lösungsstatus Ziffer[·,·,1] Ungültig(-1), Undef(0), Gültig(+1)
-                // 0 = Lösungsgültigkeit          enum LZ
-                // 1 = Ungültige Anwenderlösung   enum LZ
-                // 2 = Lösung
-                // 3 = Nebenlösungen
-                // 4 = Vorgelegte Lösungsalternative (temporär)
-                // 5 = Vorgegeben
-                // 6 = Rätselvorgabe enum RZ
-                // 7 = Mustervorgabe enum MN
+                // nur Plätze ohne angezeigte Ziffer; die Anwenderziffer steht in Ebene 4
                 if (Ziffernfeld[msSp, msZe, 1] == 0)
                 {
-                    #region Vorklärung der Extremfälle bei Klick im Feld mit Ziffer null
+                    #region Anwenderziffer setzen oder zurücknehmen
                     if (e.Button == MouseButtons.Right)
                     {
                         // Rücknahme der Anwenderziffer
@@ -456,19 +429,17 @@ namespace FENDAZO
             }
             #endregion
             
-            #region Rekursionsproblematik im Eingabebereich für Ziffern  --------
-            ////## Behandlung der Entscheidung im Eingabezifferbereich  ----
-            if (okEWmussein)
+            #region 2. Zweig: Eingabe mit dem Rater  -----------------------------
+            if (okEingabeZweig)
             {
                 okMMD = false;
                 Eingabeplatz = msZe * 9 + msSp;
-                // die sich nun ergebenden alternativen Ziffern liefert di Liste List<int>
+                // die möglichen Ziffern des Platzes
                 if (e.Button == MouseButtons.Right) msZifferMD = 0;
                 List<int> EZListe = Ziffernliste[msSp, msZe];
                 okMMD = EZListe.Contains(msZifferMD);
                 if (ZifferEingabetest(msZifferMD, okMMD, msSp, msZe)) Eingabeplatz++;
 				
-				EZListe = Ziffernliste[msSp, msZe];
 				picBSudoku.Invalidate();
                 RateplaetzeZaehlen();
                 lblMeldung2.Text = Rateplaetze[1].ToString() + " Rateplätze";
@@ -476,15 +447,8 @@ namespace FENDAZO
             }
             #endregion
 
-            #region Musterberuhigung der Maustaste als Werte 7 + 8  -------------
-            ////## 3. Zweig: Kartenbereich auf dem die Ziffern aufgegeben werden  -----
-            ////       Ziffernfeld[·,·,i]: inhaltlich
-            ////       [·,·,0] Gülitge Ziffern, [·,·,1] Vorgegebene+Anwenderziffern,
-            ////       [·,·,2] Lösungsstatus Ziffer[·,·,1] Ungültig(-1), Undef(0), Gültig(+1)
-            ////       [·,·,3] Lösungsziffer, [·,·,4] Lösungsvoroption durch Anwender
-            ////       [·,·,5] Vorgegeben Musterfeld, [·,·,6] Rätselvorgabe enum RZ
-            ////       [·,·,7] Mustervorgabe enum MN
-            if (okMYmussein)
+            #region 3. Zweig: Muster (Ebene 7) in der Anzeige Muster aufbauen  ---
+            if (okMusterZweig)
             {
                 if (e.Button == MouseButtons.Left) Ziffernfeld[msSp, msZe, 7] = Ziffernfeld[msSp, msZe, 3];
                 if (e.Button == MouseButtons.Right) Ziffernfeld[msSp, msZe, 7] = 0;
@@ -498,8 +462,8 @@ namespace FENDAZO
             }
             #endregion
             
-            #region die Musterberuhigung der Maustaste im zweiten Rekbereich als weitere Werte 7 + 8 + 9
-            if (okMSmussein)
+            #region 4. Zweig: Muster aufbauen, während Opt.-Zahl die Anzeige in Ebene 8 sichert
+            if (okMusterOptionenzahlZweig)
             {
                 if (e.Button == MouseButtons.Left) Ziffernfeld[msSp, msZe, 7] = Ziffernfeld[msSp, msZe, 3];
                 if (e.Button == MouseButtons.Right) Ziffernfeld[msSp, msZe, 7] = 0;
@@ -754,10 +718,10 @@ namespace FENDAZO
             int VLmax = VerlaufsListe.Count;
             // Wert des Verlaufsfeldes der VerlaufsListe am Platz i
             int VLwert = 0;
-            // Test ob vorangehender Z-Typ gleich der zu untersuchende Platz
-            bool okZgleichK = true;
-            // Z-Typ ist im Arrayfeld zur Listenverwaltung
-            int[] Zp = new int[2] { 1, 0 };
+            // der laufende Strang setzt Ziffern (positiv) oder nimmt sie zurück
+            bool okPositiv = true;
+            // laufender Strang: Richtung (1 oder -1) und Zahl der Schritte
+            int[] Strang = new int[2] { 1, 0 };
             if (VerlaufsListe.Count == 0) return;
             // Das Listenfeld auf 0 setzen
             Strangliste.Clear();
@@ -771,16 +735,16 @@ namespace FENDAZO
                 {
                     // Es befindet sich ein Element mit Wert > 0 im Rekursionsverlauf
                     // Test auf andersartigen Strangabschnitt
-                    if (!okZgleichK)
+                    if (!okPositiv)
                     {
                         // Übergang 0 -> 1
-                        okZgleichK = true;
-                        Strangliste.Add(Zp);
+                        okPositiv = true;
+                        Strangliste.Add(Strang);
                         
-                        // Neues Anfangselement eines Typ2-Arrays
-                        Zp = new int[2] { 1, 0 };
+                        // neuer Strang
+                        Strang = new int[2] { 1, 0 };
                     }
-                    Zp[1]++;
+                    Strang[1]++;
                     // Es wird das eigentliche Originalelement zugefügt in
                     // VerlaufsListeMinimal
                     if (okWp) VerlaufsListeMinimal.Add(new int[2] { VerlaufsListe[i][0], VerlaufsListe[i][1] });
@@ -791,15 +755,15 @@ namespace FENDAZO
                 {
                     // Es befindet sich ein Element mit Wert 0 im Rekursionsverlauf
                     // Test auf andersartigen Strangabschnitt
-                    if (okZgleichK)
+                    if (okPositiv)
                     {
                         // Übergang 1 -> 0
-                        okZgleichK = false;
-                        Strangliste.Add(Zp);
-                        // Neues Anfangselement eines Typ2-Arrays
-                        Zp = new int[2] { -1, 0 };
+                        okPositiv = false;
+                        Strangliste.Add(Strang);
+                        // neuer Strang
+                        Strang = new int[2] { -1, 0 };
                     }
-                    Zp[1]++;
+                    Strang[1]++;
                     // Es wird das letzte Element aus VerlaufsListeMinimal entfernt
                     if (okWp && VerlaufsListeMinimal.Count > 0)
                         VerlaufsListeMinimal.RemoveAt(VerlaufsListeMinimal.Count - 1);
@@ -807,7 +771,7 @@ namespace FENDAZO
             }
             // Das positive oder negative Ende des Rekursionsverlaufs muß auch zugefügt
             // werden.
-            Strangliste.Add(Zp);
+            Strangliste.Add(Strang);
         }
         
         // Haltemöglichkeit zum Überprüfen des Rekursionsverlaufs   ---------------
@@ -834,14 +798,14 @@ namespace FENDAZO
         public bool VerlaufZeigen(bool okVerlauf, bool okErstmals)
         {
             bool okLV = okVerlauf;
-            var StXy = "Rekursionsverlauf zeigen";
-            var StYz = "Rekurs: ";
-            int Zl = 0;
+            var VerlaufTitel = "Rekursionsverlauf zeigen";
+            var VerlaufPraefix = "Rekurs: ";
+            int Verlaufsart = 0;
             if (okLoesungsVerlauf)
             {
-                Zl = 1;
-                StXy = "Lösungsverlauf zeigen";
-                StYz = "Verlauf: ";
+                Verlaufsart = 1;
+                VerlaufTitel = "Lösungsverlauf zeigen";
+                VerlaufPraefix = "Verlauf: ";
             }
             // im ersten Schritt wird die Strangliste erstellt und die Statistik gezeigt
             if (okErstmals)
@@ -849,7 +813,7 @@ namespace FENDAZO
                 StranglisteErstellen();
                 if (okRekursionenVerlauf) HMenuVerlaufsListeZeigenRekursion.Checked = okLV;
                 /// Routine zur Statistik des Verlaufs und Anzeige der Statistik
-                StatistikDlg.InitStatistikBild(Zl, Strangliste.Count);
+                StatistikDlg.InitStatistikBild(Verlaufsart, Strangliste.Count);
                 StatistikDlg.Show();
             }
 
@@ -869,9 +833,9 @@ namespace FENDAZO
                 SetzeVerlaufsZeiger(0);
                 InitZiffernfeld(9);
                 
-                lblMeldung1.Text = StYz + (RekZeiger[3] + 1).ToString() + " / " + RekZeiger[2].ToString();
+                lblMeldung1.Text = VerlaufPraefix + (RekZeiger[3] + 1).ToString() + " / " + RekZeiger[2].ToString();
                 GruppenEnable(false);
-                StatistikDlg.grpBVerlauf.Text = StXy;
+                StatistikDlg.grpBVerlauf.Text = VerlaufTitel;
                 VerlaufsListeZeigen(true,1);
                 MainMenu.Enabled = false;
             }
@@ -916,36 +880,36 @@ namespace FENDAZO
         
         
         // Vorwärts- und Rückwärtsschritte der Verlaufsauflistung  ---
-        // NxVZ > 0 vorwärts, NxVZ < 0 rückwärts, Betrag = Anzahl der Schritte
-        public void VerlaufsListeVorZurueck(int NxVZ)
+        // Schritte > 0 vorwärts, Schritte < 0 rückwärts, Betrag = Anzahl der Schritte
+        public void VerlaufsListeVorZurueck(int Schritte)
         {
-            if (NxVZ == 0) return;
-            int SgNxVZ = (NxVZ > 0) ? 1 : -1;
-            NxVZ = SgNxVZ * NxVZ;
-            bool okNVZ1 = (NxVZ == 1);
-            var StatStr = "Rekurs: ";
+            if (Schritte == 0) return;
+            int Richtung = (Schritte > 0) ? 1 : -1;
+            Schritte = Richtung * Schritte;
+            bool okZeigen = (Schritte == 1);
+            var VerlaufPraefix = "Rekurs: ";
             if (okRekursionenVerlauf || okLoesungsVerlauf)
             {
-                if (okLoesungsVerlauf) StatStr = "Verlauf: ";
+                if (okLoesungsVerlauf) VerlaufPraefix = "Verlauf: ";
                 okInterrupt = false;
-                for (int i = 0; i < NxVZ; i++)
+                for (int i = 0; i < Schritte; i++)
                 {
-                    if (i == NxVZ - 1) okNVZ1 = true;
-                    if (SgNxVZ < 0)
-                        VerlaufsListeZeigen(okNVZ1,0);
+                    if (i == Schritte - 1) okZeigen = true;
+                    if (Richtung < 0)
+                        VerlaufsListeZeigen(okZeigen,0);
 
-                    // hier wird der Schrittzähler mit dem Richtungsvorzeichen SgNxVZ gerechnet
-                    RekZeiger[3] = (RekZeiger[3] + SgNxVZ + RekZeiger[2]) % RekZeiger[2];
+                    // hier wird der Schrittzähler mit dem Vorzeichen der Richtung gerechnet
+                    RekZeiger[3] = (RekZeiger[3] + Richtung + RekZeiger[2]) % RekZeiger[2];
                     RekZeiger[4] = (RekZeiger[3] + 1 + RekZeiger[2]) % RekZeiger[2];
                     RekZeiger[5] = (RekZeiger[3] + 2 + RekZeiger[2]) % RekZeiger[2];
-                    if (okNVZ1)
+                    if (okZeigen)
                         InStatistikDlgPlatzZeigen();
 
                     // Gong falls am Schluß angelangt ist
                     if ((RekZeiger[3] == (RekZeiger[2] - 1)) && HMenuHilfeTon.Checked && SPTada != null) SPTada.Play();
                     // Backup falls am Anfang
                     // und Richtung = 1 -> vorwärts
-                    if (RekZeiger[3] == 0 && SgNxVZ == 1)
+                    if (RekZeiger[3] == 0 && Richtung == 1)
                     {
                         KopiereZiffernfeld(8, 0);
                         KopiereZiffernfeld(8, 1);
@@ -953,17 +917,17 @@ namespace FENDAZO
                     }
                     // Backup falls am Ende
                     // und Richtung = -1 -> rückwärts
-                    if ((RekZeiger[3] == (RekZeiger[2] - 1)) && SgNxVZ == -1)
+                    if ((RekZeiger[3] == (RekZeiger[2] - 1)) && Richtung == -1)
                     {
                         KopiereZiffernfeld(8, 0);
                         KopiereZiffernfeld(8, 1);
-                        InitZiffernfeld(ZFD);
+                        InitZiffernfeld(Ziffernfeld.GetLength(2));
                     }
 
 
-                    VerlaufsListeZeigen(okNVZ1,1);
-                    if (okNVZ1)
-                        lblMeldung1.Text = StatStr + (RekZeiger[3] + 1).ToString() + " / " + RekZeiger[2].ToString();
+                    VerlaufsListeZeigen(okZeigen,1);
+                    if (okZeigen)
+                        lblMeldung1.Text = VerlaufPraefix + (RekZeiger[3] + 1).ToString() + " / " + RekZeiger[2].ToString();
                 }
                 okInterrupt = true;
             }
@@ -972,33 +936,27 @@ namespace FENDAZO
         // Statusplatzanzeige im Statistikfenster  ---------------------------
         private void InStatistikDlgPlatzZeigen()
         {
-            int StSPsp = 0, StZiferZe = 0;
-            int TmpWert = VerlaufsListe[RekZeiger[3]][0];
-            StSPsp = (TmpWert % 9) + 1;
-            StZiferZe = (TmpWert / 9) + 1;
+            int Platz = VerlaufsListe[RekZeiger[3]][0];
             StatistikDlg.lblSchrittNr.Text = (RekZeiger[3] + 1).ToString();
-            StatistikDlg.lblSchrittZeile.Text = StZiferZe.ToString();
-            StatistikDlg.lblSchrittSpalte.Text = StSPsp.ToString();
+            StatistikDlg.lblSchrittZeile.Text = (Platz / 9 + 1).ToString();
+            StatistikDlg.lblSchrittSpalte.Text = (Platz % 9 + 1).ToString();
             StatistikDlg.lblSchrittZiffer.Text = VerlaufsListe[RekZeiger[3]][1].ToString();
             StatistikDlg.Schrittnummer = RekZeiger[3];
             StatistikDlg.picBStatistik.Invalidate();
         }
         
         // die eigentliche Visualisierungsroutine  ---------------------------
-        private void VerlaufsListeZeigen(bool okZeigen, int Ziffer)
+        // Modus 0: Ziffer des Schritts entfernen, 1: setzen
+        private void VerlaufsListeZeigen(bool okZeigen, int Modus)
         {
-            // zunächst  Zuweisen der Rekursionsvariablen
-            int SPsp = 0, ZiferZe = 0;
-            int WertX = 0, WertY = 0, Zif = 0;
-            WertX = VerlaufsListe[RekZeiger[3]][0];
-            Zif = VerlaufsListe[RekZeiger[3]][1];
-            WertY = WertX / 9;
-            SPsp = WertX % 9;
-            ZiferZe = WertY;
-            if (Ziffer == 0) Zif = 0;
-            Ziffernfeld[SPsp, ZiferZe, 9] = Zif;
-            Ziffernfeld[SPsp, ZiferZe, 1] = Zif;
-            Ziffernfeld[SPsp, ZiferZe, 0] = Zif;
+            int Platz = VerlaufsListe[RekZeiger[3]][0];
+            int Zif = VerlaufsListe[RekZeiger[3]][1];
+            int Spalte = Platz % 9;
+            int Zeile = Platz / 9;
+            if (Modus == 0) Zif = 0;
+            Ziffernfeld[Spalte, Zeile, 9] = Zif;
+            Ziffernfeld[Spalte, Zeile, 1] = Zif;
+            Ziffernfeld[Spalte, Zeile, 0] = Zif;
             BerechneZiffernListe();
             if (okZeigen)
             {
@@ -1013,10 +971,6 @@ namespace FENDAZO
         }
         
 
-        
-        // eine behandlungsroutine am ende  ---------------------------------
-        private void LeerSubroutine()
-        { }
 
         #endregion
         
