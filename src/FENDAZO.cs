@@ -82,7 +82,7 @@ namespace FENDAZO
 			int i4;
 			int i5;
 			int i6;
-			for (i = 0; i < ZFD; i++) {
+			for (i = 0; i < PlatzStatistik.Length; i++) {
 				PlatzStatistik[i] = 0;
 			}
 			PlatzStatistik[7] = 81;
@@ -173,11 +173,11 @@ namespace FENDAZO
 
 			// Ablauf und SudokuFeld beim Rekursionseintritt
 
-			var someListe1 = ListenListeMinZiffern[i4].ToList();
-			i4 = someListe1[0];
-			someListe1.RemoveAt(0);
+			var Optionen = ListenListeMinZiffern[i4].ToList();
+			i4 = Optionen[0];
+			Optionen.RemoveAt(0);
 			
-			int i9 = someListe1.Count();
+			int i9 = Optionen.Count();
 			OptionsZiffernListeAnfuegen(true, i9);
 
 			// Zähler f. Rekursionseintritt (ohne Versuche) und Ziffernwahl...
@@ -185,9 +185,9 @@ namespace FENDAZO
 
 			do {
 				// zufällig aus Liste min. Ziffern als Platzinhalt Ziffer wählen
-				i7 = Zufall.Next(someListe1.Count());
-				MinZ = someListe1[i7];
-				someListe1.RemoveAt(i7);
+				i7 = Zufall.Next(Optionen.Count());
+				MinZ = Optionen[i7];
+				Optionen.RemoveAt(i7);
 
 				// Koordinaten X und Y aus dem Eingabewert
 				i1 = i4 % 9;
@@ -218,7 +218,7 @@ namespace FENDAZO
 				Ziffernfeld[i1, i2, 0] = 0;
 				Ziffernfeld[i1, i2, 2] = 9;
 				Ziffernfeld[i1, i2, 3] = 0;
-			} while (someListe1.Count() > 0);
+			} while (Optionen.Count() > 0);
 
 			// Optionsliste löschen. Entweder kommt eine Liste vom vorhergehenden Platz oder es is leer.
 			// Wird in den obersten Rekursionsschichten gelöscht, muss es von den untersten Schichten her
@@ -276,10 +276,11 @@ namespace FENDAZO
 
 		private bool ListeMinZiffernPlaetze()
 		{
-			int i1 = ZFD;
+			// mehr als 9 Optionen hat kein Platz
+			int i1 = 10;
 			int i2;
 			
-			var someList =new List<int>();
+			List<int> PlatzListe;
 			int i4 = 0;
 			bool okReturn = false;
 
@@ -291,11 +292,11 @@ namespace FENDAZO
 							ListenListeMinZiffern.Clear();
 							i1 = i2;
 						}
-						someList = Ziffernliste[i5, i6].ToList();
+						PlatzListe = Ziffernliste[i5, i6].ToList();
 						i4 = i6 * 9 + i5;
 
-						someList.Insert(0, i4);
-						ListenListeMinZiffern.Add(someList);
+						PlatzListe.Insert(0, i4);
+						ListenListeMinZiffern.Add(PlatzListe);
 						okReturn = true;
 					}
 
@@ -314,9 +315,9 @@ namespace FENDAZO
 				int i1 = Eingabeplatz % 9;
 				int i2 = Eingabeplatz / 9;
 				
-				var someListe1 = Ziffernliste[i1, i2];
-				for (var i = 0; i < someListe1.Count; i++) {
-					if (SDZ == someListe1[i]) {
+				var Optionen = Ziffernliste[i1, i2];
+				for (var i = 0; i < Optionen.Count; i++) {
+					if (SDZ == Optionen[i]) {
 						okDirektEingabe = true;
 					}
 				}
@@ -327,7 +328,6 @@ namespace FENDAZO
 					Eingabeplatz++;
 				}
 
-				someListe1 = Ziffernliste[i1, i2];
 				picBSudoku.Invalidate();
 				RateplaetzeZaehlen();
 				lblMeldung2.Text = Rateplaetze[1] + " Rateplätze";
@@ -671,8 +671,8 @@ namespace FENDAZO
 				i = EingabeErsatzWerte[i3];
 				i1 = i / 100;
 				i -= i1 * 100;
-				i2 = i / ZFD;
-				i -= i2 * ZFD;
+				i2 = i / 10;
+				i -= i2 * 10;
 				Ziffernfeld[i2 - 1, i1 - 1, 1] = i;
 			}
 		}
