@@ -554,7 +554,7 @@ namespace FENDAZO
             for (int i = 0; i < 9; i++)
                 for (int j = 0; j < 9; j++)
                 {
-                    P = new Point(PlatzRand(i), PlatzRand(j));
+                    Point P = new Point(PlatzRand(i), PlatzRand(j));
                     Rectangle R = new Rectangle(P.X, P.Y, Br, Br);
                     // Eingabeplatz des Raters
                     if (okEingabeAnwender && Eingabeplatz == 9 * j + i)

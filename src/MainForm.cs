@@ -17,105 +17,102 @@ namespace FENDAZO
 
         #region Designercode
         private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.PictureBox picBSudoku; //Variablenname: picBSudoku
-        private System.Windows.Forms.Label lblMeldung2; //Variablenname: lblMeldung2
-        private System.Windows.Forms.GroupBox grpBLoesen; //Variablenname: grpBLoesen
-        private System.Windows.Forms.Label lblLoesenZeit; //Variablenname: lblLoesenZeit
-        private System.Windows.Forms.GroupBox grpBAnzeige; //Variablenname: grpBAnzeige
-        private System.Windows.Forms.GroupBox grpBErstellen; //Variablenname: grpBErstellen
-        private System.Windows.Forms.Button btnErstellenAutoNeu; //Variablenname: btnErstellenAutoNeu
-        private System.Windows.Forms.CheckBox chkBOptionenZeigen; //Variablenname: chkBOptionenZeigen
-        private System.Windows.Forms.Button btnErstellenNotizLaden; //Variablenname: btnErstellenNotizLaden
-        private System.Windows.Forms.ToolTip toolTipMainForm; //Variablenname: toolTipMainForm
-        private System.Windows.Forms.Button btnLoesenPause; //Variablenname: btnLoesenPause
-        private System.Windows.Forms.Button btnLoesenStart; //Variablenname: btnLoesenStart
-        private System.Windows.Forms.Timer timer1; //Variablenname: timer1
-        private System.Windows.Forms.CheckBox chkBFarbmarkierung; //Variablenname: chkBFarbmarkierung
-        private System.Windows.Forms.Button btnLoesenNeu; //Variablenname: btnLoesenNeu
-        private System.Windows.Forms.Button btnErstellenRaterStart; //Variablenname: btnErstellenRaterStart
-        private System.Windows.Forms.Button btnErstellenRaterEntfernen; //Variablenname: btnErstellenRaterEntfernen
-        private System.Windows.Forms.RadioButton rdBAnzeigeLoesung; //Variablenname: rdBAnzeigeLoesung
-        private System.Windows.Forms.RadioButton rdBAnzeigeSchwer; //Variablenname: rdBAnzeigeSchwer
-        private System.Windows.Forms.RadioButton rdBAnzeigeMittel; //Variablenname: rdBAnzeigeMittel
-        private System.Windows.Forms.RadioButton rdBAnzeigeEinfach; //Variablenname: rdBAnzeigeEinfach
-        private System.Windows.Forms.Button btnErstellenNotieren; //Variablenname: btnErstellenNotieren
-        private System.Windows.Forms.Button btnErstellenLetzteEingabe; //Variablenname: btnErstellenLetzteEingabe
-        private System.Windows.Forms.RadioButton rdBAnzeigeEingabe; //Variablenname: rdBAnzeigeEingabe
-        private System.Windows.Forms.MenuStrip MainMenu; //Variablenname: MainMenu
-        private System.Windows.Forms.ToolStripMenuItem HMenuDatei; //Variablenname: HMenuDatei
-        private System.Windows.Forms.ToolStripMenuItem HMenuDateiLaden; //Variablenname: HMenuDateiLaden
-        private System.Windows.Forms.ToolStripMenuItem HMenuDateiSpeichern; //Variablenname: HMenuDateiSpeichern
-        private System.Windows.Forms.ToolStripMenuItem HMenuDateiBeenden; //Variablenname: HMenuDateiBeenden
-        private System.Windows.Forms.ToolStripMenuItem HMenuHilfe; //Variablenname: HMenuHilfe
-        private System.Windows.Forms.ToolStripMenuItem HMenuHilfeHilfe; //Variablenname: HMenuHilfeHilfe
-        private System.Windows.Forms.ToolStripMenuItem HMenuHilfeUeber; //Variablenname: HMenuHilfeUeber
-        private System.Windows.Forms.ToolStripSeparator HMenuDateiSeparator1; //Variablenname: HMenuDateiSeparator1
-        private System.Windows.Forms.ToolStripTextBox HMenuHinweis1; //Variablenname: HMenuHinweis1
-        private System.Windows.Forms.Label lblVersuche; //Variablenname: lblVersuche
-        private System.Windows.Forms.ToolStripMenuItem HMenuDateiDrucken; //Variablenname: HMenuDateiDrucken
-        private System.Windows.Forms.ToolStripSeparator HMenuDateiSeparator2; //Variablenname: HMenuDateiSeparator2
-        private System.Drawing.Printing.PrintDocument printFENDAZO; //Variablenname: printFENDAZO
-        private System.Windows.Forms.ToolStripMenuItem HMenuDruckenSudoku; //Variablenname: HMenuDruckenSudoku
-        private System.Windows.Forms.ToolStripMenuItem HMenuDruckenLoesung; //Variablenname: HMenuDruckenLoesung
-        private System.Windows.Forms.ToolStripMenuItem HMenuDruckenBeides; //Variablenname: HMenuDruckenBeides
-        private System.Windows.Forms.RadioButton rdBAnzeigeMuster; //Variablenname: rdBAnzeigeMuster
-        private System.Windows.Forms.GroupBox grpBPlatzZiffern; //Variablenname: grpBPlatzZiffern
-        private System.Windows.Forms.Label lblPlatzZiffern5Name; //Variablenname: lblPlatzZiffern5Name
-        private System.Windows.Forms.Label lblPlatzZiffern5; //Variablenname: lblPlatzZiffern5
-        private System.Windows.Forms.Label lblPlatzZiffern4Name; //Variablenname: lblPlatzZiffern4Name
-        private System.Windows.Forms.Label lblPlatzZiffern4; //Variablenname: lblPlatzZiffern4
-        private System.Windows.Forms.Label lblPlatzZiffern3Name; //Variablenname: lblPlatzZiffern3Name
-        private System.Windows.Forms.Label lblPlatzZiffern3; //Variablenname: lblPlatzZiffern3
-        private System.Windows.Forms.Label lblPlatzZiffern2Name; //Variablenname: lblPlatzZiffern2Name
-        private System.Windows.Forms.Label lblPlatzZiffern2; //Variablenname: lblPlatzZiffern2
-        private System.Windows.Forms.Label lblPlatzZiffern1Name; //Variablenname: lblPlatzZiffern1Name
-        private System.Windows.Forms.Label lblPlatzZiffern1; //Variablenname: lblPlatzZiffern1
-        private System.Windows.Forms.Button btnErstellenMuster; //Variablenname: btnErstellenMuster
-        private System.Windows.Forms.Label lblPlatzZiffern6Name; //Variablenname: lblPlatzZiffern6Name
-        private System.Windows.Forms.Label lblPlatzZiffern6; //Variablenname: lblPlatzZiffern6
-        private System.Windows.Forms.CheckBox chkBLoesungsOptionenZahl; //Variablenname: chkBLoesungsOptionenZahl
-        private System.Windows.Forms.CheckBox chkBMusterZeigen; //Variablenname: chkBMusterZeigen
-        private System.Windows.Forms.Label lblErstellenAutoName; //Variablenname: lblErstellenAutoName
-        private System.Windows.Forms.Button btnErstellenAutoBild; //Variablenname: btnErstellenAutoBild
-        private System.Windows.Forms.ToolStripMenuItem HMenuDateiMusterLaden; //Variablenname: HMenuDateiMusterLaden
-        private System.Windows.Forms.ToolStripSeparator HMenuSeparator3; //Variablenname: HMenuSeparator3
-        private System.Windows.Forms.Label lblErstellenRaterName; //Variablenname: lblErstellenRaterName
-        private System.Windows.Forms.ToolStripMenuItem HMenuVerlauf; //Variablenname: HMenuVerlauf
-        private System.Windows.Forms.ToolStripMenuItem HMenuVerlaufsListeZeigenRekursion; //Variablenname: HMenuVerlaufsListeZeigenRekursion
-        private System.Windows.Forms.Button btnRekursionsVerlaufZeigen; //Variablenname: btnRekursionsVerlaufZeigen
-        private System.Windows.Forms.Button btnLoesungsVerlaufZeigen; //Variablenname: btnLoesungsVerlaufZeigen
-        private System.Windows.Forms.ToolStripMenuItem HMenuAnsicht; //Variablenname: HMenuAnsicht
-        private System.Windows.Forms.ToolStripMenuItem HMenuVerlaufsListeZeigenRaterloesung; //Variablenname: HMenuVerlaufsListeZeigenRaterloesung
-        private System.Windows.Forms.ToolStripMenuItem HMenuHilfeTips; //Variablenname: HMenuHilfeTips
-        private System.Windows.Forms.ToolStripMenuItem HMenuAnsichtFarbe; //Variablenname: HMenuAnsichtFarbe
-        private System.Windows.Forms.ToolStripMenuItem HMenuAnsichtOptionen; //Variablenname: HMenuAnsichtOptionen
-        private System.Windows.Forms.ToolStripMenuItem HMenuAnsichtOptionenzahl; //Variablenname: HMenuAnsichtOptionenzahl
-        private System.Windows.Forms.ToolStripMenuItem HMenuAnsichtMuster; //Variablenname: HMenuAnsichtMuster
-        private System.Windows.Forms.ToolStripMenuItem HMenuHilfeTon; //Variablenname: HMenuHilfeTon
-        private System.Windows.Forms.ToolStripSeparator HMenuHilfeSeparator1; //Variablenname: HMenuHilfeSeparator1
-        private System.Windows.Forms.ToolStripSeparator HMenuHilfeSeparator2; //Variablenname: HMenuHilfeSeparator2
+        private System.Windows.Forms.PictureBox picBSudoku;
+        private System.Windows.Forms.Label lblMeldung2;
+        private System.Windows.Forms.GroupBox grpBLoesen;
+        private System.Windows.Forms.Label lblLoesenZeit;
+        private System.Windows.Forms.GroupBox grpBAnzeige;
+        private System.Windows.Forms.GroupBox grpBErstellen;
+        private System.Windows.Forms.Button btnErstellenAutoNeu;
+        private System.Windows.Forms.CheckBox chkBOptionenZeigen;
+        private System.Windows.Forms.Button btnErstellenNotizLaden;
+        private System.Windows.Forms.ToolTip toolTipMainForm;
+        private System.Windows.Forms.Button btnLoesenPause;
+        private System.Windows.Forms.Button btnLoesenStart;
+        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.CheckBox chkBFarbmarkierung;
+        private System.Windows.Forms.Button btnLoesenNeu;
+        private System.Windows.Forms.Button btnErstellenRaterStart;
+        private System.Windows.Forms.Button btnErstellenRaterEntfernen;
+        private System.Windows.Forms.RadioButton rdBAnzeigeLoesung;
+        private System.Windows.Forms.RadioButton rdBAnzeigeSchwer;
+        private System.Windows.Forms.RadioButton rdBAnzeigeMittel;
+        private System.Windows.Forms.RadioButton rdBAnzeigeEinfach;
+        private System.Windows.Forms.Button btnErstellenNotieren;
+        private System.Windows.Forms.Button btnErstellenLetzteEingabe;
+        private System.Windows.Forms.RadioButton rdBAnzeigeEingabe;
+        private System.Windows.Forms.MenuStrip MainMenu;
+        private System.Windows.Forms.ToolStripMenuItem HMenuDatei;
+        private System.Windows.Forms.ToolStripMenuItem HMenuDateiLaden;
+        private System.Windows.Forms.ToolStripMenuItem HMenuDateiSpeichern;
+        private System.Windows.Forms.ToolStripMenuItem HMenuDateiBeenden;
+        private System.Windows.Forms.ToolStripMenuItem HMenuHilfe;
+        private System.Windows.Forms.ToolStripMenuItem HMenuHilfeHilfe;
+        private System.Windows.Forms.ToolStripMenuItem HMenuHilfeUeber;
+        private System.Windows.Forms.ToolStripSeparator HMenuDateiSeparator1;
+        private System.Windows.Forms.ToolStripTextBox HMenuHinweis1;
+        private System.Windows.Forms.Label lblVersuche;
+        private System.Windows.Forms.ToolStripMenuItem HMenuDateiDrucken;
+        private System.Windows.Forms.ToolStripSeparator HMenuDateiSeparator2;
+        private System.Drawing.Printing.PrintDocument printFENDAZO;
+        private System.Windows.Forms.ToolStripMenuItem HMenuDruckenSudoku;
+        private System.Windows.Forms.ToolStripMenuItem HMenuDruckenLoesung;
+        private System.Windows.Forms.ToolStripMenuItem HMenuDruckenBeides;
+        private System.Windows.Forms.RadioButton rdBAnzeigeMuster;
+        private System.Windows.Forms.GroupBox grpBPlatzZiffern;
+        private System.Windows.Forms.Label lblPlatzZiffern5Name;
+        private System.Windows.Forms.Label lblPlatzZiffern5;
+        private System.Windows.Forms.Label lblPlatzZiffern4Name;
+        private System.Windows.Forms.Label lblPlatzZiffern4;
+        private System.Windows.Forms.Label lblPlatzZiffern3Name;
+        private System.Windows.Forms.Label lblPlatzZiffern3;
+        private System.Windows.Forms.Label lblPlatzZiffern2Name;
+        private System.Windows.Forms.Label lblPlatzZiffern2;
+        private System.Windows.Forms.Label lblPlatzZiffern1Name;
+        private System.Windows.Forms.Label lblPlatzZiffern1;
+        private System.Windows.Forms.Button btnErstellenMuster;
+        private System.Windows.Forms.Label lblPlatzZiffern6Name;
+        private System.Windows.Forms.Label lblPlatzZiffern6;
+        private System.Windows.Forms.CheckBox chkBLoesungsOptionenZahl;
+        private System.Windows.Forms.CheckBox chkBMusterZeigen;
+        private System.Windows.Forms.Label lblErstellenAutoName;
+        private System.Windows.Forms.Button btnErstellenAutoBild;
+        private System.Windows.Forms.ToolStripMenuItem HMenuDateiMusterLaden;
+        private System.Windows.Forms.ToolStripSeparator HMenuSeparator3;
+        private System.Windows.Forms.Label lblErstellenRaterName;
+        private System.Windows.Forms.ToolStripMenuItem HMenuVerlauf;
+        private System.Windows.Forms.ToolStripMenuItem HMenuVerlaufsListeZeigenRekursion;
+        private System.Windows.Forms.Button btnRekursionsVerlaufZeigen;
+        private System.Windows.Forms.Button btnLoesungsVerlaufZeigen;
+        private System.Windows.Forms.ToolStripMenuItem HMenuAnsicht;
+        private System.Windows.Forms.ToolStripMenuItem HMenuVerlaufsListeZeigenRaterloesung;
+        private System.Windows.Forms.ToolStripMenuItem HMenuHilfeTips;
+        private System.Windows.Forms.ToolStripMenuItem HMenuAnsichtFarbe;
+        private System.Windows.Forms.ToolStripMenuItem HMenuAnsichtOptionen;
+        private System.Windows.Forms.ToolStripMenuItem HMenuAnsichtOptionenzahl;
+        private System.Windows.Forms.ToolStripMenuItem HMenuAnsichtMuster;
+        private System.Windows.Forms.ToolStripMenuItem HMenuHilfeTon;
+        private System.Windows.Forms.ToolStripSeparator HMenuHilfeSeparator1;
+        private System.Windows.Forms.ToolStripSeparator HMenuHilfeSeparator2;
 
-        //Variablenname: lblMeldung1
         public Label lblMeldung1;
-        private ToolStripMenuItem HMenuHilfeUPSUNummer; //Variablenname: HMenuHilfeUPSUNummer
-        private ToolStripSeparator HMenuHilfeSeparator3; //Variablenname: HMenuHilfeSeparator3
-        private ToolStripMenuItem HMenuDruckenVerlauf; //Variablenname: HMenuDruckenVerlauf
-        private ToolStripMenuItem HMenuDruckenAlles; //Variablenname: HMenuDruckenAlles
-        private ToolStripSeparator toolStripSeparator1; //Variablenname: toolStripSeparator1
-        private ToolStripSeparator toolStripSeparator2; //Variablenname: toolStripSeparator2
-        private Label lblErstellenSchwierigkeitsgrad; //Variablenname: lblErstellenSchwierigkeitsgrad
-        private ToolStripMenuItem HMenuMusterlisteLaden; //Variablenname: HMenuMusterlisteLaden
-        private ToolStripSeparator HMenuSeparator4; //Variablenname: HMenuSeparator4
+        private ToolStripMenuItem HMenuHilfeUPSUNummer;
+        private ToolStripSeparator HMenuHilfeSeparator3;
+        private ToolStripMenuItem HMenuDruckenVerlauf;
+        private ToolStripMenuItem HMenuDruckenAlles;
+        private ToolStripSeparator toolStripSeparator1;
+        private ToolStripSeparator toolStripSeparator2;
+        private Label lblErstellenSchwierigkeitsgrad;
+        private ToolStripMenuItem HMenuMusterlisteLaden;
+        private ToolStripSeparator HMenuSeparator4;
 
-        //Variablenname: btnMusterZurueck
         public Button btnMusterZurueck;
-        public Button btnMusterVor; //Variablenname: btnMusterVor
+        public Button btnMusterVor;
 
-        //Variablenname: btnMusterAuslisten
         public Button btnMusterAuslisten;
-        public Button btnMusterEinlisten; //Variablenname: btnMusterEinlisten
-        private Label lblMusterZahl; //Variablenname: lblMusterZahl
-        private Label lblErstellenSchwierigkeitGradName; //Variablenname: lblErstellenSchwierigkeitGradName
+        public Button btnMusterEinlisten;
+        private Label lblMusterZahl;
+        private Label lblErstellenSchwierigkeitGradName;
         #endregion //Designercode
 
         private const string strProgrammName = "FENDAZO";
@@ -336,10 +333,6 @@ namespace FENDAZO
 
         Stopwatch StoppUhr = new Stopwatch();
 
-        // Die Ziffern für den Datei-String-Datenträgers
-
-        private string strS = "";
-
         // Sonstiges
 
         int[] PlatzStatistik = new int[10];
@@ -375,7 +368,6 @@ namespace FENDAZO
         //  Zeichnen der Ziffern
 
         #region Zeichnen
-        Point P = new Point(0, 0);
         int[] SdkFeld = new int[10];
         SolidBrush SBrWeiss = new SolidBrush(Color.White);
         SolidBrush SBrSchwarz = new SolidBrush(Color.Black);
@@ -470,7 +462,7 @@ namespace FENDAZO
 
             Zufall = new Random();
 
-            // Z2 initialisieren
+            // Maße des Sudokufeldes (Zeichnen und Maus)
             SdkFeld[0] = picBSudoku.Width;
             SdkFeld[1] = ZFD;
             SdkFeld[2] = 5;
@@ -582,10 +574,10 @@ namespace FENDAZO
         protected virtual void SaveRegistryInfo(RegistryKey regkey)
         {
             regkey.SetValue(strWinState, (int)WindowState);
-            regkey.SetValue(strLocationX, (int)rectMForm.Left);
-            regkey.SetValue(strLocationY, (int)rectMForm.Top);
-            regkey.SetValue(strFensterHoehe, (int)rectMForm.Height);
-            regkey.SetValue(strFensterBreite, (int)rectMForm.Width);
+            regkey.SetValue(strLocationX, rectMForm.Left);
+            regkey.SetValue(strLocationY, rectMForm.Top);
+            regkey.SetValue(strFensterHoehe, rectMForm.Height);
+            regkey.SetValue(strFensterBreite, rectMForm.Width);
             regkey.SetValue(strDateiPfad, UPSUPfad);
             regkey.SetValue(strDateiName, UPSUDateiname);
             regkey.SetValue(strVersion, strVersionsNr);
@@ -865,13 +857,12 @@ namespace FENDAZO
 
         private void DateiSchreiben(string Pfad)
         {
-            strS = Kapitel[0] + Kapitel[1] + "]" + nZ + EbeneAlsText(1) +
+            File.WriteAllText(Pfad, Kapitel[0] + Kapitel[1] + "]" + nZ + EbeneAlsText(1) +
                 Kapitel[0] + Kapitel[2] + "]" + nZ + EbeneAlsText(3) +
                 Kapitel[0] + Kapitel[3] + "]" + nZ + EbeneAlsText(7) +
                 Kapitel[0] + Kapitel[4] + "]" + nZ + string.Join(nZ, Musterliste) + nZ +
                 Kapitel[0] + Kapitel[5] + "]" + nZ + UPSUNummer + nZ +
-                Kapitel[0] + Kapitel[6] + "]" + nZ + UPSUGradNr + nZ;
-            File.WriteAllText(Pfad, strS);
+                Kapitel[0] + Kapitel[6] + "]" + nZ + UPSUGradNr + nZ);
             DateinameMerken(Pfad);
         }
 
