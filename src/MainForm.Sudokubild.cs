@@ -478,14 +478,14 @@ namespace FENDAZO
             #endregion
         }
         // Prüfung des angebotenen Ziffern -> korrektheit im Lösungseingabeplatz  ---
-        private bool ZifferEingabetest(int SDZ, bool okMT, int Sp, int Ze)
+        private bool ZifferEingabetest(int SDZ, bool okOption, int Sp, int Ze)
         {
-            bool okEZA = false;
+            bool okReturn = false;
             #region Test auf Gültigkeit der Eingabe im vorgesehenen Platz  -------------
-            // okMT = true bedeutet, dass eine Ziffer gewählt wurde
-            if (okMT || SDZ == 0)
+            // okOption = true bedeutet, dass die Ziffer eine Option des Platzes ist
+            if (okOption || SDZ == 0)
             {
-                okEZA = true;
+                okReturn = true;
                 Ziffernfeld[Sp, Ze, 0] = SDZ;
                 Ziffernfeld[Sp, Ze, 1] = SDZ;
                 Ziffernfeld[Sp, Ze, 2] = 9;
@@ -498,7 +498,7 @@ namespace FENDAZO
                 // Test
                 if (RekZeiger[0] == RekZeiger[1])
                 {
-                    okEZA = false;
+                    okReturn = false;
                     Ziffernfeld[Sp, Ze, 0] = 0;
                     Ziffernfeld[Sp, Ze, 1] = 0;
                     Ziffernfeld[Sp, Ze, 2] = 9;
@@ -512,7 +512,7 @@ namespace FENDAZO
                     if (HMenuHilfeTon.Checked) Console.Beep(100, 50);
                 }
             }
-            return okEZA;
+            return okReturn;
             #endregion
         }
         // Mausbewegung in das Sudoku-Bild zum Anzeigen der einzelnen Platzziffern  ---

@@ -84,7 +84,7 @@ namespace FENDAZO
       StatistikBreite = (Straenge/2 + 1 )*13;
       BildBreite = picBStatistik.Width;
       hScrollBar1.Value = 0;
-      hScrollBar1.LargeChange = (int)( (float)BildBreite/(float)StatistikBreite * (hScrollBar1.Maximum + 1) );
+      hScrollBar1.LargeChange = (int)( (float)BildBreite/StatistikBreite * (hScrollBar1.Maximum + 1) );
       XVersatz = StatistikBreite * hScrollBar1.Value/100;
       XUr = picBStatistik.Width/2 - StatistikBreite/2 - 5;
       if (XUr<5)
@@ -157,7 +157,7 @@ namespace FENDAZO
             {
             if (P.X<10 || P.X>=BildBreite-10)
               {
-              hScrollBar1.Value = (int)( (float)( P.X+XVersatz ) / (float)( StatistikBreite+BildBreite ) * 100f );
+              hScrollBar1.Value = (int)( (float)( P.X+XVersatz ) / ( StatistikBreite+BildBreite ) * 100f );
               okScroll = false;
               }
             }
@@ -178,7 +178,7 @@ namespace FENDAZO
         bool
           okAkt2 = false;
         for (j=0;j<10;j++)
-          gr.DrawString(j.ToString(),Font07,SBrSW, (float)(6 + 20*j),-2 );
+          gr.DrawString(j.ToString(),Font07,SBrSW, 6 + 20*j,-2 );
 
         for (j=0;j<MForm.OptionsZiffernListe.Count;j++)
           {
@@ -198,8 +198,8 @@ namespace FENDAZO
       int
         ZeilenAbstand=15,
         VerlZahl = MForm.VerlaufsListe.Count,
-        Zahl1=0,
-        Zahl3=0,
+        Platz=0,
+        Ziffer=0,
         ZahlVerl;
 
       if (chkBVerlaufsgrafikVerlaufZeigen.Checked)
@@ -211,9 +211,9 @@ namespace FENDAZO
           if (j%10==0)
             P.X = ZeilenAbstand;
 
-          Zahl1 = MForm.VerlaufsListe[j][0];
-          Zahl3 = MForm.VerlaufsListe[j][1];
-          ZahlVerl = (Zahl1/9 + 1) * 100 + (Zahl1 % 9 + 1) * 10 + Zahl3;
+          Platz = MForm.VerlaufsListe[j][0];
+          Ziffer = MForm.VerlaufsListe[j][1];
+          ZahlVerl = (Platz/9 + 1) * 100 + (Platz % 9 + 1) * 10 + Ziffer;
 
           AktBrush = j == Schrittnummer ? SBrRed : SBrSW ;
           gr.DrawString(ZahlVerl.ToString(),Font07,AktBrush,P);
