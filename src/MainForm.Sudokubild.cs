@@ -8,7 +8,7 @@ namespace FENDAZO
 {
     public partial class MainForm : Form
     {
-        #region //# Eventroutinen für Zuordnung Aktion zu Methode  ----------------
+        #region Eventroutinen für Zuordnung Aktion zu Methode  ----------------
 
         // Aktivieren bzw. Deaktivieren der Zifferplatzhinweise -------------------
         private void chkBOptionenZeigen_CheckedChanged(object sender, EventArgs e)
@@ -136,7 +136,7 @@ namespace FENDAZO
             if (MLNr >= Musterliste.Count) return;
             if (Musterliste[MLNr].Length < 81) return;
 
-            // Musterling Übernehmen
+            // Muster übernehmen
             int MusterIndex = 0;
             for (int i = 0; i < 9; i++)
                 for (int j = 0; j < 9; j++)
@@ -631,7 +631,7 @@ namespace FENDAZO
             }
 
             okRekursionenVerlauf = true;
-            // L-ZeigeRekursion -> hier muß die Rekursionsstrecke analysiert werden
+            // hier wird die Rekursionsstrecke analysiert und gezeigt
             okRekursionenVerlauf = VerlaufZeigen(true,true);
             okVerlaufZeigen = okRekursionenVerlauf;
             // Menüpunkt anpassen
@@ -662,7 +662,7 @@ namespace FENDAZO
             BerechneZiffernListe();
             PlatzstatistikZeigen();
             picBSudoku.Invalidate();
-            // L-ZeigeRekursion -> hier muß der Lösungsweg analysiert werden
+            // hier wird der Lösungsweg analysiert und gezeigt
             okLoesungsVerlauf = VerlaufZeigen(true,true);
             okVerlaufZeigen = okLoesungsVerlauf;
             // Rekursionszähler auf den Statusbalken abspeichern
@@ -974,7 +974,7 @@ namespace FENDAZO
 
         #endregion
         
-        #region //## Sonstige Eventroutinen-Behandlung
+        #region Sonstige Eventroutinen-Behandlung
 
         protected override void Dispose(bool disposing)
         {
