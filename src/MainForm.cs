@@ -517,8 +517,7 @@ namespace FENDAZO
             StatistikDlg = new StatistikDialog(this);   // 'Dies' auf Hauptformular setzen
             StatistikDlg.Location =
               new Point(Location.X + this.Width, Location.Y);
-            Size size = new Size(300, this.Height);
-            StatistikDlg.Size = size;
+            StatistikDlg.Size = new Size(300, this.Height);
 
             base.OnLoad(ea);
         }
