@@ -550,10 +550,8 @@ namespace FENDAZO
 			HMenuHinweis1.Text = "";
 
 			Neustart(2);
-			Anzeigegrad = 0;
-			AnzeigegradEinstellen(Anzeigegrad);
-			Anzeigegrad = 4;
-			AnzeigegradEinstellen(Anzeigegrad);
+			AnzeigegradEinstellen(0);
+			AnzeigegradEinstellen(4);
 			UPSUNummer = DateTime.Now.Ticks;
 
 			AktiviereALZ(true);

@@ -967,7 +967,7 @@ namespace FENDAZO {
 			// HMenuDruckenLoesung
 			// 
 			this.HMenuDruckenLoesung.Name = "HMenuDruckenLoesung";
-			this.HMenuDruckenLoesung.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.L)));
+			this.HMenuDruckenLoesung.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.L)));
 			this.HMenuDruckenLoesung.Size = new System.Drawing.Size(157, 22);
 			this.HMenuDruckenLoesung.Text = "Lösung";
 			this.HMenuDruckenLoesung.Click += new System.EventHandler(this.HMenuDruckenLoesung_Click);

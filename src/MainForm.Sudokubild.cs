@@ -603,6 +603,7 @@ namespace FENDAZO
             SF.Alignment = StringAlignment.Center;
             SF.LineAlignment = StringAlignment.Center;
             gr.DrawString(Ziffer.ToString(), Font24, SBr, R, SF);
+            SF.Dispose();
         }
 
         // linker bzw. oberer Rand eines Platzes, wie MouseMoveDown ihn liest

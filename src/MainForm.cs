@@ -449,14 +449,13 @@ namespace FENDAZO
         // Registryanmeldung bei Laden
         protected override void OnLoad(EventArgs ea)
         {
+            UPSUDateiname = strDateiName;
             RegistryKey rkey = Registry.CurrentUser.OpenSubKey(strRegKey);
             if (rkey != null)
             {
                 LoadRegistryInfo(rkey);
                 rkey.Close();
             }
-
-            UPSUDateiname = strDateiName;
 
             HauptFormText();
 
@@ -821,6 +820,7 @@ namespace FENDAZO
             }
             gr.Dispose();
             e.Graphics.DrawImage(Bild, e.MarginBounds);
+            Bild.Dispose();
             e.HasMorePages = Druckseite < Druckseiten;
             Druckseite++;
         }

@@ -1,7 +1,9 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace FENDAZO.Tests
@@ -46,6 +48,12 @@ namespace FENDAZO.Tests
             List<Bitmap> Nachher = Seiten(F, 5);
             Assert.False(Gleich(Vorher[0], Nachher[0]));
             Assert.True(Gleich(Vorher[1], Nachher[1]));
+
+            // jedes Tastenkürzel gehört nur einem Menüpunkt (Strg+L ist Musterliste laden)
+            var Kuerzel = typeof(MainForm).GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                .Where(f => f.FieldType == typeof(ToolStripMenuItem))
+                .Select(f => ((ToolStripMenuItem)f.GetValue(F)).ShortcutKeys).Where(k => k != Keys.None).ToList();
+            Assert.Equal(Kuerzel.Count, Kuerzel.Distinct().Count());
         }
     }
 }

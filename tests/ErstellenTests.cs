@@ -78,6 +78,7 @@ namespace FENDAZO.Tests
             Hilfe.Klick(F, "btnErstellenAutoNeu_Click");
             Hilfe.Klick(F, "btnErstellenLetzteEingabe_Click");
             Assert.Equal(Eingabe, Hilfe.Ebene(F, 1));
+            Assert.True(Hilfe.Feld<RadioButton>(F, "rdBAnzeigeEingabe").Checked);
             Assert.Equal(5, Hilfe.Ebene(F, 3)[40]);
         }
 

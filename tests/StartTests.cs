@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 namespace FENDAZO.Tests
@@ -8,7 +9,11 @@ namespace FENDAZO.Tests
         [Fact]
         public void Start_ErstelltEinNeuesSudoku()
         {
+            // der zuletzt gespeicherte Dateiname bleibt erhalten
+            using (RegistryKey K = Registry.CurrentUser.CreateSubKey(@"Software\Jonas_Feldmark\FENDAZO\"))
+                K.SetValue("Dateiname", "zuletzt.ups");
             MainForm F = Hilfe.Laden();
+            Assert.Equal("zuletzt.ups", Hilfe.Feld<string>(F, "UPSUDateiname"));
             Assert.True(Hilfe.Gueltig(Hilfe.Ebene(F, 3)));
             Assert.InRange(Hilfe.Belegt(F, 1), 17, 80);
         }
