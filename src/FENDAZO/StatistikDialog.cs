@@ -221,8 +221,12 @@ namespace FENDAZO
           P.Y += 5;
           }
         }
-      PStift1.Dispose(); PStift3.Dispose(); PRStift1.Dispose(); PRStift3.Dispose();
-      SBrBlue.Dispose(); SBrRed.Dispose();
+      PStift1.Dispose();
+      PStift3.Dispose();
+      PRStift1.Dispose();
+      PRStift3.Dispose();
+      SBrBlue.Dispose();
+      SBrRed.Dispose();
       }
 
     private void picBStatistik_MouseDown(object sender, MouseEventArgs e)
